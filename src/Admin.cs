@@ -1,0 +1,12 @@
+using System;
+
+using System.Web;
+
+namespace DynamicSite
+{
+    [Serializable]
+    public class Admin : LoginSystem
+    {
+        
+    }
+}
