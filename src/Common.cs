@@ -260,9 +260,9 @@ namespace DynamicSite
                         if (addItem)
                         {
                             // The id is the file name without its folder and with ".xml" removed,
-                            // so "...\news.xml" gives "news". The Replace removes every ".xml"
-                            // occurrence, not just the suffix.
-                            string id = files[x].Substring(files[x].LastIndexOf(@"\") + 1).Replace(".xml", "");
+                            // so ".../news.xml" gives "news", whichever separator the system uses.
+                            // The Replace removes every ".xml" occurrence, not just the suffix.
+                            string id = Path.GetFileName(files[x]).Replace(".xml", "");
                             // An empty or missing subTitle falls back to the id as the display
                             // name.
                             string nome = (page.Attributes["subTitle"] != null && page.Attributes["subTitle"].Value.Length > 0 ? page.Attributes["subTitle"].Value : id);

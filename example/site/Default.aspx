@@ -1,0 +1,27 @@
+<%@ Page Language="C#" Inherits="DynamicSite.DynamicPage" %>
+<script runat="server">
+    protected void Page_Init(object sender, EventArgs e)
+    {
+        InitEvent(divMain);
+        DynamicSite.Common.AddPagesLink(lblPages, null);
+    }
+
+    protected void lnkLogout_Click(object sender, EventArgs e)
+    {
+        new DynamicSite.LoginSystem().EndUserSession();
+    }
+</script>
+<!DOCTYPE html>
+<html>
+<head runat="server"><title>DynamicSite</title></head>
+<body>
+    <form id="form1" runat="server" enctype="multipart/form-data">
+        <asp:ScriptManager ID="ScriptManager1" runat="server" />
+        <div class="menu">
+            <asp:Label ID="lblPages" runat="server" EnableViewState="false" />
+            <asp:LinkButton ID="lnkLogout" runat="server" Text="Sair" OnClick="lnkLogout_Click" />
+        </div>
+        <div id="divMain" runat="server"></div>
+    </form>
+</body>
+</html>

@@ -1,0 +1,32 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using Xunit;
+
+namespace DynamicSite.Tests
+{
+    public class DataTests
+    {
+        static string ConnectionString { get { return ConfigurationManager.ConnectionStrings["DynamicSite"].ConnectionString; } }
+
+        [Fact]
+        public void CommandTextInsertsSelectsUpdatesAndDeletesThroughTheOracleEngine()
+        {
+            PageNode category = new PageNode { TableName = "Category", PrimaryKeyField = "CategoryId", FieldList = new List<Field>() };
+            CommandText command = new CommandText(DatabaseName.Oracle, ConnectionString);
+            List<object> next = new List<object>();
+            new Command().GetMaxId("Category", "CategoryId", typeof(int), next);
+
+            command.Insert(category, new Dictionary<string, object> { { "Name", "Revistas" }, { "Position", 9 } });
+            DataRow row = command.SelectById("Category", "CategoryId", next[0]);
+            Assert.Equal("Revistas", row["Name"]);
+
+            command.Update(category, new Dictionary<string, object> { { "Name", "Jornais" } }, next[0]);
+            Assert.Equal("Jornais", command.SelectById("Category", "CategoryId", next[0])["Name"]);
+
+            command.Delete(category, next[0]);
+            Assert.Null(command.SelectById("Category", "CategoryId", next[0]));
+        }
+    }
+}

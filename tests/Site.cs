@@ -1,0 +1,97 @@
+using System.Collections.Generic;
+using System.Net;
+using System.Net.Http;
+using System.Text.RegularExpressions;
+using System.Web;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace DynamicSite.Tests
+{
+    /// <summary>
+    /// A browser for the example site: gets a page, keeps its cookies and posts the form back with
+    /// its hidden fields, inputs and the chosen event target.
+    /// </summary>
+    public class Site
+    {
+        public const string Url = "http://127.0.0.1:8080/Default.aspx";
+        readonly HttpClient client = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() });
+        public string Html { get; private set; }
+        public string Address { get; private set; }
+        public HttpResponseMessage Response { get; private set; }
+
+        public string Get(string query)
+        {
+            return Send(new HttpRequestMessage(HttpMethod.Get, Url + query));
+        }
+
+        public string Post(Dictionary<string, string> values = null, string target = "", string argument = "", params string[] drop)
+        {
+            Dictionary<string, string> form = Fields(Html);
+            form["__EVENTTARGET"] = target;
+            form["__EVENTARGUMENT"] = argument;
+            foreach (string name in drop) form.Remove(name);
+            if (values != null) foreach (var pair in values) form[pair.Key] = pair.Value;
+            MultipartFormDataContent content = new MultipartFormDataContent();
+            foreach (var pair in form) content.Add(new StringContent(pair.Value), pair.Key);
+            return Send(new HttpRequestMessage(HttpMethod.Post, Address) { Content = content });
+        }
+
+        public string Login(string page = "Category", string user = "admin", string password = "admin")
+        {
+            Get("?page=" + page);
+            return Post(new Dictionary<string, string> { { "btnLogin", "Login" }, { "txtLoginUser", user }, { "txtPassword", password } });
+        }
+
+        string Send(HttpRequestMessage request)
+        {
+            Response = client.SendAsync(request).Result;
+            Address = Response.RequestMessage.RequestUri.ToString();
+            Html = Response.Content.ReadAsStringAsync().Result;
+            return Html;
+        }
+
+        /// <summary>
+        /// The values the browser would post: hidden, text and password inputs, checked boxes and
+        /// radios, the selected option of each list, and text areas. Buttons are left out.
+        /// </summary>
+        public static Dictionary<string, string> Fields(string html)
+        {
+            Dictionary<string, string> form = new Dictionary<string, string>();
+            foreach (Match input in Regex.Matches(html, "<input[^>]*>"))
+            {
+                string name = Attribute(input.Value, "name"), type = Attribute(input.Value, "type") ?? "text";
+                if (name == null || type == "submit" || type == "image" || type == "file") continue;
+                if ((type == "checkbox" || type == "radio") && !input.Value.Contains("checked")) continue;
+                form[name] = Attribute(input.Value, "value") ?? (type == "checkbox" ? "on" : "");
+            }
+            foreach (Match select in Regex.Matches(html, "<select name=\"([^\"]*)\"[^>]*>(.*?)</select>", RegexOptions.Singleline))
+            {
+                Match option = Regex.Match(select.Groups[2].Value, "<option selected=\"selected\" value=\"([^\"]*)\"");
+                if (!option.Success) option = Regex.Match(select.Groups[2].Value, "<option value=\"([^\"]*)\"");
+                if (option.Success) form[HttpUtility.HtmlDecode(select.Groups[1].Value)] = HttpUtility.HtmlDecode(option.Groups[1].Value);
+            }
+            foreach (Match area in Regex.Matches(html, "<textarea[^>]*name=\"([^\"]*)\"[^>]*>(.*?)</textarea>", RegexOptions.Singleline))
+                form[HttpUtility.HtmlDecode(area.Groups[1].Value)] = HttpUtility.HtmlDecode(area.Groups[2].Value).TrimStart('\n', '\r');
+            return form;
+        }
+
+        public static string Attribute(string tag, string name)
+        {
+            Match match = Regex.Match(tag, "\\s" + name + "=\"([^\"]*)\"");
+            return match.Success ? HttpUtility.HtmlDecode(match.Groups[1].Value) : null;
+        }
+
+        /// <summary>
+        /// The page's text without scripts and tags, for reading what a user sees.
+        /// </summary>
+        public string Text
+        {
+            get
+            {
+                string text = Regex.Replace(Html, "<script.*?</script>", " ", RegexOptions.Singleline);
+                return Regex.Replace(HttpUtility.HtmlDecode(Regex.Replace(text, "<[^>]+>", " ")), "\\s+", " ");
+            }
+        }
+    }
+}
