@@ -72,7 +72,7 @@ namespace Example
                 CategoryIdColumn = Add("CategoryId", typeof(int), false);
                 NameColumn = Add("Name", typeof(string), false, 20);
                 EmailColumn = Add("Email", typeof(string), true, 60);
-                KindColumn = Add("Kind", typeof(string), true, 10);
+                KindColumn = Add("Kind", typeof(string), false, 10);
                 ActiveColumn = Add("Active", typeof(bool), true);
                 PriceColumn = Add("Price", typeof(decimal), true);
                 NotesColumn = Add("Notes", typeof(string), true, 500);

@@ -17,7 +17,7 @@ CREATE TABLE Product (
     CategoryId integer NOT NULL REFERENCES Category,
     Name varchar(20) NOT NULL,
     Email varchar(60),
-    Kind varchar(10),
+    Kind varchar(10) NOT NULL DEFAULT 'Novo',
     Active integer,
     Price numeric(10,2),
     Notes varchar(500),

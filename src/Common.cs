@@ -382,7 +382,7 @@ namespace DynamicSite
             listControl.ID = prefix + field.Name;
             div.Controls.Add(listControl);
 
-            string path = @"~\" + field.FilePath;
+            string path = "~/" + field.FilePath;
             // FileExtension is a comma-separated list without dots, such as "jpg,png". Items are
             // grouped in that extension order, not alphabetically.
             string[] filterArray = field.FileExtension.Split(new char[] { ',' });
@@ -413,7 +413,7 @@ namespace DynamicSite
             listControl.ID = prefix + field.Name;
             div.Controls.Add(listControl);
 
-            string path = @"~\" + field.FilePath;
+            string path = "~/" + field.FilePath;
 
 
             DirectoryInfo dirInfo = new DirectoryInfo(HttpContext.Current.Server.MapPath(path));

@@ -1258,6 +1258,7 @@ namespace DynamicSite
             }
             catch (Exception Ex)
             {
+                divDeleteCascade.Visible = true;
                 lblFeedBack.Text = Common.GetMessage(Ex);
             }
         }

@@ -44,10 +44,26 @@ namespace DynamicSite.Tests
         [Fact]
         public void FormataNomeArquivoEncodesAndAddsAHashBeforeTheExtension()
         {
-            Assert.Equal("foto_final.jpg", Common.FormataNomeArquivo(" foto final.jpg ", false));
-            string hashed = Common.FormataNomeArquivo("foto.jpg", true);
-            Assert.Matches("^foto_[0-9A-F]{8}\\.jpg$", hashed);
-            Assert.Throws<ArgumentOutOfRangeException>(() => Common.FormataNomeArquivo("semextensao", true));
+            // Under Mono, HttpUtility turns ConfigurationManager to web configuration for the whole
+            // domain, so these calls run in a domain of their own.
+            AppDomain domain = AppDomain.CreateDomain("FormataNomeArquivo", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                domain.DoCallBack(FormataNomeArquivoCalls);
+                Assert.Equal("foto_final.jpg", domain.GetData("plain"));
+                Assert.Matches("^foto_[0-9A-F]{8}\\.jpg$", (string)domain.GetData("hashed"));
+                Assert.Equal(true, domain.GetData("noExtension"));
+            }
+            finally { AppDomain.Unload(domain); }
+        }
+
+        static void FormataNomeArquivoCalls()
+        {
+            AppDomain domain = AppDomain.CurrentDomain;
+            domain.SetData("plain", Common.FormataNomeArquivo(" foto final.jpg ", false));
+            domain.SetData("hashed", Common.FormataNomeArquivo("foto.jpg", true));
+            try { Common.FormataNomeArquivo("semextensao", true); }
+            catch (ArgumentOutOfRangeException) { domain.SetData("noExtension", true); }
         }
 
         [Fact]

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Net;
 using System.Net.Http;
 using System.Text.RegularExpressions;
-using System.Web;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
@@ -20,9 +19,11 @@ namespace DynamicSite.Tests
         public string Address { get; private set; }
         public HttpResponseMessage Response { get; private set; }
 
-        public string Get(string query)
+        public string Get(string query, string referrer = null)
         {
-            return Send(new HttpRequestMessage(HttpMethod.Get, Url + query));
+            HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Get, Url + query);
+            if (referrer != null) request.Headers.Referrer = new System.Uri(referrer);
+            return Send(request);
         }
 
         public string Post(Dictionary<string, string> values = null, string target = "", string argument = "", params string[] drop)
@@ -42,6 +43,68 @@ namespace DynamicSite.Tests
             Get("?page=" + page);
             return Post(new Dictionary<string, string> { { "btnLogin", "Login" }, { "txtLoginUser", user }, { "txtPassword", password } });
         }
+
+        /// <summary>
+        /// Clicks an image button, posting its coordinates with the form.
+        /// </summary>
+        public string Click(string button, Dictionary<string, string> values = null)
+        {
+            Dictionary<string, string> form = values == null ? new Dictionary<string, string>() : new Dictionary<string, string>(values);
+            form[button + ".x"] = form[button + ".y"] = "1";
+            return Post(form);
+        }
+
+        /// <summary>
+        /// Pages through the list until a row shows the text, then clicks that row.
+        /// </summary>
+        public string Select(string text)
+        {
+            for (int page = 1; page < 30; page++)
+            {
+                Post(null, "gdvList", "Page$" + page);
+                string row = Row(text);
+                if (row != null) return Post(null, "gdvList", Regex.Match(row, "row\\$\\d+").Value);
+            }
+            throw new System.Exception(text + " is not listed");
+        }
+
+        /// <summary>
+        /// The list row of the current page that shows the text.
+        /// </summary>
+        public string Row(string text)
+        {
+            foreach (Match row in Regex.Matches(Html, "<tr[^>]*>.*?</tr>", RegexOptions.Singleline))
+                if (row.Value.Contains(">" + WebUtility.HtmlEncode(text) + "<")) return row.Value;
+            return null;
+        }
+
+        /// <summary>
+        /// The feedback messages shown, as "error: text" or "success: text".
+        /// </summary>
+        public List<string> Messages
+        {
+            get
+            {
+                List<string> messages = new List<string>();
+                foreach (Match message in Regex.Matches(Html, "<li class=\"(\\w+)\">(.*?)</li>"))
+                    messages.Add(message.Groups[1].Value + ": " + WebUtility.HtmlDecode(message.Groups[2].Value));
+                return messages;
+            }
+        }
+
+        /// <summary>
+        /// Changes a file of the example site for the length of one test and puts it back.
+        /// </summary>
+        public static void WithFile(string name, System.Func<string, string> change, System.Action body)
+        {
+            string path = System.IO.Path.Combine(SitePath, name);
+            string original = System.IO.File.ReadAllText(path);
+            System.IO.File.WriteAllText(path, change(original));
+            try { body(); }
+            finally { System.IO.File.WriteAllText(path, original); }
+        }
+
+        public static readonly string SitePath = System.IO.Path.GetFullPath(System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "../../../../example/site"));
 
         string Send(HttpRequestMessage request)
         {
@@ -69,17 +132,17 @@ namespace DynamicSite.Tests
             {
                 Match option = Regex.Match(select.Groups[2].Value, "<option selected=\"selected\" value=\"([^\"]*)\"");
                 if (!option.Success) option = Regex.Match(select.Groups[2].Value, "<option value=\"([^\"]*)\"");
-                if (option.Success) form[HttpUtility.HtmlDecode(select.Groups[1].Value)] = HttpUtility.HtmlDecode(option.Groups[1].Value);
+                if (option.Success) form[WebUtility.HtmlDecode(select.Groups[1].Value)] = WebUtility.HtmlDecode(option.Groups[1].Value);
             }
             foreach (Match area in Regex.Matches(html, "<textarea[^>]*name=\"([^\"]*)\"[^>]*>(.*?)</textarea>", RegexOptions.Singleline))
-                form[HttpUtility.HtmlDecode(area.Groups[1].Value)] = HttpUtility.HtmlDecode(area.Groups[2].Value).TrimStart('\n', '\r');
+                form[WebUtility.HtmlDecode(area.Groups[1].Value)] = WebUtility.HtmlDecode(area.Groups[2].Value).TrimStart('\n', '\r', '\t');
             return form;
         }
 
         public static string Attribute(string tag, string name)
         {
             Match match = Regex.Match(tag, "\\s" + name + "=\"([^\"]*)\"");
-            return match.Success ? HttpUtility.HtmlDecode(match.Groups[1].Value) : null;
+            return match.Success ? WebUtility.HtmlDecode(match.Groups[1].Value) : null;
         }
 
         /// <summary>
@@ -90,7 +153,7 @@ namespace DynamicSite.Tests
             get
             {
                 string text = Regex.Replace(Html, "<script.*?</script>", " ", RegexOptions.Singleline);
-                return Regex.Replace(HttpUtility.HtmlDecode(Regex.Replace(text, "<[^>]+>", " ")), "\\s+", " ");
+                return Regex.Replace(WebUtility.HtmlDecode(Regex.Replace(text, "<[^>]+>", " ")), "\\s+", " ");
             }
         }
     }

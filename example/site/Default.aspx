@@ -2,6 +2,8 @@
 <script runat="server">
     protected void Page_Init(object sender, EventArgs e)
     {
+        // The name of the user logged in, for the pages' session default values.
+        if (Session["AdminUserId"] != null) Session["UserName"] = new DynamicSite.LoginSystem().AdminUserSession.Name;
         InitEvent(divMain);
         DynamicSite.Common.AddPagesLink(lblPages, null);
     }
