@@ -211,14 +211,19 @@ namespace Example.ExampleDataSetTableAdapters
             return table;
         }
 
+        protected virtual string OrderBy { get { return "1"; } }
+
         public T GetData()
         {
             T table = new T();
-            return Fill("SELECT * FROM " + table.TableName + " ORDER BY 1");
+            return Fill("SELECT * FROM " + table.TableName + " ORDER BY " + OrderBy);
         }
     }
 
-    public class CategoryTableAdapter : TableAdapter<ExampleDataSet.CategoryDataTable> { }
+    public class CategoryTableAdapter : TableAdapter<ExampleDataSet.CategoryDataTable>
+    {
+        protected override string OrderBy { get { return "Position, 1"; } }
+    }
     public class ProductTableAdapter : TableAdapter<ExampleDataSet.ProductDataTable>
     {
         public ExampleDataSet.ProductDataTable GetDataByCategory(int categoryId)

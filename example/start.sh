@@ -51,7 +51,7 @@ echo $! > "$RUN/fastcgi.pid"
 nginx -c "$RUN/nginx.conf"
 
 for i in $(seq 1 60); do
-    if curl -s -o /dev/null "http://127.0.0.1:$PORT/Default.aspx"; then break; fi
+    if curl -sf -o /dev/null "http://127.0.0.1:$PORT/Default.aspx"; then break; fi
     sleep 1
 done
 echo "http://127.0.0.1:$PORT/Default.aspx"

@@ -68,8 +68,9 @@ namespace DynamicSite
 
             HttpContext.Current.Response.Output.Write(sb.ToString());
             HttpContext.Current.Response.Flush();
-            // End stops page processing after the flush, so the page markup is never appended to
-            // the file.
+            // End stops page processing after the flush; where End does not abort the thread (Mono),
+            // suppressing the rest keeps the page markup out of the file.
+            HttpContext.Current.Response.SuppressContent = true;
             HttpContext.Current.Response.End();
         }
 

@@ -100,6 +100,12 @@ namespace Oracle.DataAccess.Client
     {
         public OracleParameter() { }
 
-        public OracleParameter(string name, object value) : base(name, value) { }
+        /// <summary>
+        /// Oracle converts a string to the column's type; sent untyped, PostgreSQL does the same.
+        /// </summary>
+        public OracleParameter(string name, object value) : base(name, value)
+        {
+            if (value is string) NpgsqlDbType = NpgsqlTypes.NpgsqlDbType.Unknown;
+        }
     }
 }

@@ -117,7 +117,7 @@ namespace DynamicSite.Tests
                 Site site = new Site();
                 site.Login("Category");
                 Assert.DoesNotContain("row$0", site.Html);
-                site.Click("gdvList$ctl03$ctl00");
+                site.Click("gdvList$ctl02$ctl00");
                 Assert.Equal("Discos", Site.Fields(site.Html)["Name"]);
                 Assert.Contains("id=\"btnAtualizar\"", site.Html);
             });

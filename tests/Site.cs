@@ -55,6 +55,24 @@ namespace DynamicSite.Tests
         }
 
         /// <summary>
+        /// Uses the filter bar: chooses the field (its list posts back), then the operator and the
+        /// value, and presses the button.
+        /// </summary>
+        public string Filter(string field, string op, string value, string button = "Filtrar")
+        {
+            if (Fields(Html)["ddlFilterField"] != field) Post(new Dictionary<string, string> { { "ddlFilterField", field } }, "ddlFilterField");
+            string bar = Html.Substring(Html.IndexOf("class=\"divFilter\""));
+            bar = bar.Substring(0, bar.IndexOf("</div>"));
+            Dictionary<string, string> values = new Dictionary<string, string>();
+            Match input = Regex.Match(bar, "<select name=\"([^\"]*)\" class=\"ddlFilterOperator\"");
+            if (input.Success && op != null) values[input.Groups[1].Value] = op;
+            input = Regex.Match(bar, "<input type=\"text\"[^>]* name=\"([^\"]*)\"|<input id=\"[^\"]*\" type=\"checkbox\" name=\"([^\"]*)\"|<select name=\"([^\"]*)\" class=\"ddlFilterValue\"");
+            if (input.Success && value != null) values[input.Groups[1].Value + input.Groups[2].Value + input.Groups[3].Value] = value;
+            values[Regex.Match(bar, "<input type=\"submit\" name=\"([^\"]*)\" value=\"" + button + "\"").Groups[1].Value] = button;
+            return Post(values);
+        }
+
+        /// <summary>
         /// Pages through the list until a row shows the text, then clicks that row.
         /// </summary>
         public string Select(string text)
@@ -106,7 +124,7 @@ namespace DynamicSite.Tests
 
         public static readonly string SitePath = System.IO.Path.GetFullPath(System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "../../../../example/site"));
 
-        string Send(HttpRequestMessage request)
+        public string Send(HttpRequestMessage request)
         {
             Response = client.SendAsync(request).Result;
             Address = Response.RequestMessage.RequestUri.ToString();

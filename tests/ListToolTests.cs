@@ -1,0 +1,205 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net.Http;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace DynamicSite.Tests
+{
+    public class ListToolTests
+    {
+        static string Count(Site site)
+        {
+            return Regex.Match(site.Text, "Nº Registros: (\\d+)").Groups[1].Value;
+        }
+
+        [Fact]
+        public void FilterNarrowsTheListByTextOperators()
+        {
+            Site site = new Site();
+            site.Login("Product");
+            site.Filter("Name", "contenha", "Sec");
+            Assert.Equal("1", Count(site));
+            Assert.NotNull(site.Row("Vidas Secas"));
+            site.Filter("Name", "comece com", "Dom");
+            Assert.NotNull(site.Row("Dom Casmurro"));
+            Assert.Null(site.Row("Vidas Secas"));
+            site.Filter("Name", "=", "Tropicália");
+            Assert.NotNull(site.Row("Tropicália"));
+            site.Filter("Name", "not like", "Dom");
+            Assert.Null(site.Row("Dom Casmurro"));
+            site.Filter("Name", "<>", "Dom Casmurro");
+            Assert.Null(site.Row("Dom Casmurro"));
+            site.Filter("Name", "contenha", "");
+            Assert.Contains("error: Nenhum valor foi digitado na busca.", site.Messages);
+            site.Filter("Name", null, null, "Todos");
+            Assert.NotNull(site.Row("Dom Casmurro"));
+        }
+
+        [Fact]
+        public void FilterChecksNumbersAndDatesAndOffersTheFieldsValueControl()
+        {
+            Site site = new Site();
+            site.Login("Category");
+            site.Filter("Position", ">", "abc");
+            Assert.Contains("error: Digite um número inteiro.", site.Messages);
+
+            site.Get("?page=Product");
+            site.Filter("Price", ">", "abc");
+            Assert.Contains("error: Digite um número inteiro ou decimal.", site.Messages);
+            site.Filter("Price", ">", "70");
+            Assert.Equal("1", Count(site));
+            site.Filter("CreatedAt", ">", "31/31/2026");
+            Assert.Contains("error: Digite uma data no formato dd/mm/aaaa.", site.Messages);
+
+            // A boolean field is filtered with a check box, a field with a data source by its list.
+            site.Filter("Active", "=", "on");
+            Assert.Matches("<input id=\"[^\"]*\" type=\"checkbox\"[^>]*checked", site.Html.Substring(site.Html.IndexOf("divFilter")));
+            Assert.Null(site.Row("Vidas Secas"));
+            site.Filter("CategoryId", "=", "2");
+            Assert.Equal("1", Count(site));
+            Assert.Contains("<option selected=\"selected\" value=\"2\">Discos</option>", site.Html);
+        }
+
+        [Fact]
+        public void FilterTypeTextBoxFiltersADataSourceFieldByText()
+        {
+            Site.WithFile("pages/Report.xml", p => p.Replace("displayMode=\"Report\"", "displayMode=\"Report\" filterType=\"TextBox\""), () =>
+            {
+                Site site = new Site();
+                site.Login("Report");
+                site.Filter("Kind", "=", "Usado");
+                Assert.Equal("1", Count(site));
+            });
+        }
+
+        [Fact]
+        public void ExcelButtonStreamsTheListAsCsv()
+        {
+            Site site = new Site();
+            site.Login("Category");
+            site.Click("btnExcelExport");
+            Assert.Equal("Category.csv", site.Response.Content.Headers.ContentDisposition.FileName);
+            string[] lines = site.Html.Split(new[] { "\r\n" }, System.StringSplitOptions.RemoveEmptyEntries);
+            Assert.Equal("CategoryId,Name,Position,", lines[0]);
+            Assert.Contains("2,Discos,", site.Html);
+            Assert.Equal(4, lines.Length);
+        }
+
+        [Fact]
+        public void ExportOfAListStreamsAnXlsTable()
+        {
+            string probe = Path.Combine(Site.SitePath, "ExportProbe.ashx");
+            File.WriteAllText(probe, "<%@ WebHandler Language=\"C#\" Class=\"ExportProbe\" %>\n"
+                + "public class ExportProbe : System.Web.IHttpHandler { public bool IsReusable { get { return false; } }\n"
+                + "public void ProcessRequest(System.Web.HttpContext context) { DynamicSite.ExcelExport.Export(new[] { new { Nome = \"Livros\", Posicao = 2 } }, \"lista\"); } }");
+            try
+            {
+                HttpResponseMessage response = new HttpClient().GetAsync("http://127.0.0.1:8080/ExportProbe.ashx").Result;
+                Assert.Equal("application/ms-excel", response.Content.Headers.ContentType.MediaType);
+                Assert.Equal("lista.xls", response.Content.Headers.ContentDisposition.FileName);
+                string table = response.Content.ReadAsStringAsync().Result;
+                Assert.Matches("<th scope=\"col\">Nome</th><th scope=\"col\">Posicao</th>", table);
+                Assert.Contains("<td>Livros</td><td>2</td>", table);
+            }
+            finally { File.Delete(probe); }
+        }
+
+        [Fact]
+        public void ReorderMovesSelectedItemsAndSavesTheirPositions()
+        {
+            Site site = new Site();
+            site.Login("Category");
+            site.Get("?page=Category&type=Ordination");
+            System.Func<string> order = () => string.Join(",", Regex.Matches(site.Html, "<option[^>]*value=\"(\\d+)\"").Cast<Match>().Select(m => m.Groups[1].Value));
+            Assert.Equal("2,1,3", order());
+            site.Post(new Dictionary<string, string> { { "MyListBox", "3" }, { "btnOrdinationFirst", "First" } });
+            Assert.Equal("3,2,1", order());
+            site.Post(new Dictionary<string, string> { { "MyListBox", "1" }, { "btnOrdinationUp", "Up" } });
+            Assert.Equal("3,1,2", order());
+            site.Post(new Dictionary<string, string> { { "MyListBox", "3" }, { "btnOrdinationDown", "Down" } });
+            Assert.Equal("1,3,2", order());
+            site.Post(new Dictionary<string, string> { { "MyListBox", "1" }, { "btnOrdinationLast", "Last" } });
+            Assert.Equal("3,2,1", order());
+            site.Post(new Dictionary<string, string> { { "btnOrdinationSave", "Save" } });
+            Assert.Contains("success: Ordem atualizada com sucesso!", site.Messages);
+            try
+            {
+                Assert.Contains("href=\"http://127.0.0.1:8080/Default.aspx?page=Category\">Voltar", site.Html);
+                site.Get("?page=Category");
+                Assert.Contains("Filmes 1 Produtos Discos 2 Produtos", site.Text);
+            }
+            finally
+            {
+                site.Get("?page=Category&type=Ordination");
+                site.Post(new Dictionary<string, string> { { "MyListBox", "2" }, { "btnOrdinationFirst", "First" } });
+                site.Post(new Dictionary<string, string> { { "MyListBox", "3" }, { "btnOrdinationLast", "Last" } });
+                site.Post(new Dictionary<string, string> { { "btnOrdinationSave", "Save" } });
+            }
+        }
+
+        [Fact]
+        public void ReportPageHasListFilterAndExportButNoForm()
+        {
+            Site site = new Site();
+            site.Login("Report");
+            Assert.Contains("Relatório de produtos", site.Text);
+            Assert.Contains("id=\"ddlFilterField\"", site.Html);
+            Assert.Contains("id=\"btnExcelExport\"", site.Html);
+            Assert.DoesNotContain("Detalhes do item", site.Text);
+            Assert.DoesNotContain("row$0", site.Html);
+            Assert.DoesNotContain("chkList", site.Html);
+        }
+
+        [Fact]
+        public void SiteFormPutsInputsIntoItsLayout()
+        {
+            Site site = new Site();
+            site.Login("SiteForm");
+            Assert.Contains("<div class=\"contact\"><p>Nome da categoria: <input type=\"text\" name=\"Name\" id=\"Name\" /></p></div>", site.Html);
+        }
+
+        [Fact]
+        public void RenderOrderBuildsTheNamedPartsInThatOrder()
+        {
+            Site.WithFile("Setup.xml", s => s.Replace("renderOrder=\"Header,Filter,Content,List,Form,Actions,DeleteCascade\"", "renderOrder=\"Header,Content,Form,Actions,List\""), () =>
+            {
+                Site site = new Site();
+                site.Login("Category");
+                Assert.DoesNotContain("ddlFilterField", site.Html);
+                Assert.True(site.Html.IndexOf("divForm") < site.Html.IndexOf("id=\"gdvList\""));
+            });
+        }
+
+        [Fact]
+        public void AjaxPostsBackPartiallyAndPlainPagesPostBackWhole()
+        {
+            Site site = new Site();
+            site.Login("Category");
+            Assert.Contains("<img src=\"images/loading.gif\" />", site.Html);
+            string panel = Regex.Match(site.Html, "<div id=\"(ctl\\d+)\">\\s*<div class=\"divContent\">").Groups[1].Value;
+            HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Post, site.Address);
+            Dictionary<string, string> form = Site.Fields(site.Html);
+            form["ScriptManager1"] = panel + "|gdvList";
+            form["__EVENTTARGET"] = "gdvList";
+            form["__EVENTARGUMENT"] = "row$1";
+            form["__ASYNCPOST"] = "true";
+            request.Content = new FormUrlEncodedContent(form);
+            request.Headers.Add("X-MicrosoftAjax", "Delta=true");
+            string delta = site.Send(request);
+            Assert.DoesNotContain("<html", delta);
+            Assert.Contains("|updatePanel|" + panel + "|", delta);
+            Assert.Contains("value=\"Livros\" name=\"Name\"", delta);
+
+            Site.WithFile("Setup.xml", s => s.Replace("<layout ", "<layout ajaxEnabled=\"0\" "), () =>
+            {
+                site.Get("?page=Category");
+                Assert.DoesNotMatch("<div id=\"ctl\\d+\">\\s*<div class=\"divContent\">", site.Html);
+                Assert.DoesNotContain("loading.gif", site.Html);
+                site.Select("Discos");
+                Assert.Equal("Discos", Site.Fields(site.Html)["Name"]);
+            });
+        }
+    }
+}
