@@ -469,6 +469,8 @@ namespace DynamicSite
                         }
                     }
 
+                    // A SaveOnDatabase upload left empty sets no value: its column keeps what it holds.
+                    if (value.GetType() == typeof(object)) continue;
                     fieldValueList.Add(columnName, value);
                 }
             }

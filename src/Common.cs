@@ -93,6 +93,8 @@ namespace DynamicSite
 
         public static void PutWaterMark(string CaminhoNomeArquivo, string ArquivoMarca)
         {
+            // System.Drawing takes '\\' literally where it is not the separator.
+            CaminhoNomeArquivo = CaminhoNomeArquivo.Replace('\\', Path.DirectorySeparatorChar);
             System.Drawing.Image Imagem = System.Drawing.Image.FromFile(CaminhoNomeArquivo);
             System.Drawing.Image Marca = System.Drawing.Image.FromFile(HttpContext.Current.Server.MapPath(ArquivoMarca));
             Graphics graphImagem = Graphics.FromImage(Imagem);

@@ -121,8 +121,9 @@ namespace DynamicSite
             System.Drawing.Imaging.EncoderParameters myEncoderParameters = new System.Drawing.Imaging.EncoderParameters(1);
             myEncoderParameters.Param[0] = new System.Drawing.Imaging.EncoderParameter(System.Drawing.Imaging.Encoder.Quality, 100L);
 
-            // The quality parameters built above are not passed to this Save.
-            pBmpDestino.Save(pImagemDestino, pImagemFormato);
+            // The quality parameters built above are not passed to this Save. System.Drawing takes
+            // '\\' literally where it is not the separator, so the path is given the system's own.
+            pBmpDestino.Save(pImagemDestino.Replace('\\', Path.DirectorySeparatorChar), pImagemFormato);
         }
 
         /// <summary>

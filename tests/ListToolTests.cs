@@ -49,7 +49,8 @@ namespace DynamicSite.Tests
             site.Filter("Price", ">", "abc");
             Assert.Contains("error: Digite um número inteiro ou decimal.", site.Messages);
             site.Filter("Price", ">", "70");
-            Assert.Equal("1", Count(site));
+            Assert.NotNull(site.Row("Tropicália"));
+            Assert.Null(site.Row("Dom Casmurro"));
             site.Filter("CreatedAt", ">", "31/31/2026");
             Assert.Contains("error: Digite uma data no formato dd/mm/aaaa.", site.Messages);
 
@@ -58,7 +59,8 @@ namespace DynamicSite.Tests
             Assert.Matches("<input id=\"[^\"]*\" type=\"checkbox\"[^>]*checked", site.Html.Substring(site.Html.IndexOf("divFilter")));
             Assert.Null(site.Row("Vidas Secas"));
             site.Filter("CategoryId", "=", "2");
-            Assert.Equal("1", Count(site));
+            Assert.NotNull(site.Row("Tropicália"));
+            Assert.Null(site.Row("Dom Casmurro"));
             Assert.Contains("<option selected=\"selected\" value=\"2\">Discos</option>", site.Html);
         }
 
@@ -70,7 +72,8 @@ namespace DynamicSite.Tests
                 Site site = new Site();
                 site.Login("Report");
                 site.Filter("Kind", "=", "Usado");
-                Assert.Equal("1", Count(site));
+                Assert.NotNull(site.Row("Vidas Secas"));
+                Assert.Null(site.Row("Dom Casmurro"));
             });
         }
 

@@ -26,15 +26,24 @@ namespace DynamicSite.Tests
             return Send(request);
         }
 
-        public string Post(Dictionary<string, string> values = null, string target = "", string argument = "", params string[] drop)
+        /// <summary>
+        /// Posts the form back; each file is sent as (input name, file name, bytes).
+        /// </summary>
+        public string Post(Dictionary<string, string> values = null, string target = "", string argument = "", params (string input, string name, byte[] bytes)[] files)
         {
             Dictionary<string, string> form = Fields(Html);
             form["__EVENTTARGET"] = target;
             form["__EVENTARGUMENT"] = argument;
-            foreach (string name in drop) form.Remove(name);
             if (values != null) foreach (var pair in values) form[pair.Key] = pair.Value;
             MultipartFormDataContent content = new MultipartFormDataContent();
             foreach (var pair in form) content.Add(new StringContent(pair.Value), pair.Key);
+            foreach (var file in files)
+            {
+                ByteArrayContent part = new ByteArrayContent(file.bytes);
+                string extension = System.IO.Path.GetExtension(file.name);
+                part.Headers.ContentType = new System.Net.Http.Headers.MediaTypeHeaderValue(extension == ".png" ? "image/png" : extension == ".jpg" ? "image/jpeg" : "text/plain");
+                content.Add(part, file.input, file.name);
+            }
             return Send(new HttpRequestMessage(HttpMethod.Post, Address) { Content = content });
         }
 
@@ -47,11 +56,11 @@ namespace DynamicSite.Tests
         /// <summary>
         /// Clicks an image button, posting its coordinates with the form.
         /// </summary>
-        public string Click(string button, Dictionary<string, string> values = null)
+        public string Click(string button, Dictionary<string, string> values = null, params (string input, string name, byte[] bytes)[] files)
         {
             Dictionary<string, string> form = values == null ? new Dictionary<string, string>() : new Dictionary<string, string>(values);
             form[button + ".x"] = form[button + ".y"] = "1";
-            return Post(form);
+            return Post(form, "", "", files);
         }
 
         /// <summary>
