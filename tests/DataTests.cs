@@ -25,6 +25,11 @@ namespace DynamicSite.Tests
             command.Update(category, new Dictionary<string, object> { { "Name", "Jornais" } }, next[0]);
             Assert.Equal("Jornais", command.SelectById("Category", "CategoryId", next[0])["Name"]);
 
+            CommandText query = new CommandText(DatabaseName.Oracle, ConnectionString);
+            query.ExecuteQuery("UPDATE Category SET Position = :Position WHERE CategoryId = :Id",
+                query.dynamicDB.GetParameter("Position", 7), query.dynamicDB.GetParameter("Id", next[0]));
+            Assert.Equal(7, new CommandText(DatabaseName.Oracle, ConnectionString).GetDataTable("SELECT Position FROM Category WHERE CategoryId = " + next[0]).Rows[0][0]);
+
             command.Delete(category, next[0]);
             Assert.Null(command.SelectById("Category", "CategoryId", next[0]));
         }

@@ -63,8 +63,10 @@ namespace DynamicSite.Tests
             Assert.Equal(new Size(120, 90), SizeOf(Path.Combine(images, "preview", name)));
             Assert.Equal(new Size(107, 80), SizeOf(Path.Combine(images, "extra", name)));
             Assert.Equal(new Size(30, 30), SizeOf(Path.Combine(images, "thumb", name)));
-            // The watermark re-encodes big and high as JPEG.
+            // The watermark, light at the top right corner, re-encodes big and high as JPEG.
             Assert.Equal(0xD8, File.ReadAllBytes(Path.Combine(images, "big", name))[1]);
+            using (Bitmap big = new Bitmap(Path.Combine(images, "big", name)))
+                Assert.True(big.GetPixel(290, 10).GetBrightness() > big.GetPixel(150, 100).GetBrightness() + 0.05);
             Assert.Equal(0xD8, File.ReadAllBytes(Path.Combine(images, "high", name))[1]);
 
             Match link = Regex.Match(site.Html, "<a id=\"hlDocument\"[^>]*href=\"(files/docs/doc_[0-9A-F]{8}\\.txt)\"[^>]*>Baixar arquivo</a>");
