@@ -93,20 +93,12 @@ namespace DynamicSite.Tests
         [Fact]
         public void ExportOfAListStreamsAnXlsTable()
         {
-            string probe = Path.Combine(Site.SitePath, "ExportProbe.ashx");
-            File.WriteAllText(probe, "<%@ WebHandler Language=\"C#\" Class=\"ExportProbe\" %>\n"
-                + "public class ExportProbe : System.Web.IHttpHandler { public bool IsReusable { get { return false; } }\n"
-                + "public void ProcessRequest(System.Web.HttpContext context) { DynamicSite.ExcelExport.Export(new[] { new { Nome = \"Livros\", Posicao = 2 } }, \"lista\"); } }");
-            try
-            {
-                HttpResponseMessage response = new HttpClient().GetAsync("http://127.0.0.1:8080/ExportProbe.ashx").Result;
-                Assert.Equal("application/ms-excel", response.Content.Headers.ContentType.MediaType);
-                Assert.Equal("lista.xls", response.Content.Headers.ContentDisposition.FileName);
-                string table = response.Content.ReadAsStringAsync().Result;
-                Assert.Matches("<th scope=\"col\">Nome</th><th scope=\"col\">Posicao</th>", table);
-                Assert.Contains("<td>Livros</td><td>2</td>", table);
-            }
-            finally { File.Delete(probe); }
+            HttpResponseMessage response = Site.Probe("ExportProbe", "DynamicSite.ExcelExport.Export(new[] { new { Nome = \"Livros\", Posicao = 2 } }, \"lista\");");
+            Assert.Equal("application/ms-excel", response.Content.Headers.ContentType.MediaType);
+            Assert.Equal("lista.xls", response.Content.Headers.ContentDisposition.FileName);
+            string table = response.Content.ReadAsStringAsync().Result;
+            Assert.Matches("<th scope=\"col\">Nome</th><th scope=\"col\">Posicao</th>", table);
+            Assert.Contains("<td>Livros</td><td>2</td>", table);
         }
 
         [Fact]
@@ -117,15 +109,15 @@ namespace DynamicSite.Tests
             site.Get("?page=Category&type=Ordination");
             System.Func<string> order = () => string.Join(",", Regex.Matches(site.Html, "<option[^>]*value=\"(\\d+)\"").Cast<Match>().Select(m => m.Groups[1].Value));
             Assert.Equal("2,1,3", order());
-            site.Post(new Dictionary<string, string> { { "MyListBox", "3" }, { "btnOrdinationFirst", "First" } });
+            site.Post(Site.Values("MyListBox", "3", "btnOrdinationFirst", "First"));
             Assert.Equal("3,2,1", order());
-            site.Post(new Dictionary<string, string> { { "MyListBox", "1" }, { "btnOrdinationUp", "Up" } });
+            site.Post(Site.Values("MyListBox", "1", "btnOrdinationUp", "Up"));
             Assert.Equal("3,1,2", order());
-            site.Post(new Dictionary<string, string> { { "MyListBox", "3" }, { "btnOrdinationDown", "Down" } });
+            site.Post(Site.Values("MyListBox", "3", "btnOrdinationDown", "Down"));
             Assert.Equal("1,3,2", order());
-            site.Post(new Dictionary<string, string> { { "MyListBox", "1" }, { "btnOrdinationLast", "Last" } });
+            site.Post(Site.Values("MyListBox", "1", "btnOrdinationLast", "Last"));
             Assert.Equal("3,2,1", order());
-            site.Post(new Dictionary<string, string> { { "btnOrdinationSave", "Save" } });
+            site.Post(Site.Values("btnOrdinationSave", "Save"));
             Assert.Contains("success: Ordem atualizada com sucesso!", site.Messages);
             try
             {
@@ -136,9 +128,9 @@ namespace DynamicSite.Tests
             finally
             {
                 site.Get("?page=Category&type=Ordination");
-                site.Post(new Dictionary<string, string> { { "MyListBox", "2" }, { "btnOrdinationFirst", "First" } });
-                site.Post(new Dictionary<string, string> { { "MyListBox", "3" }, { "btnOrdinationLast", "Last" } });
-                site.Post(new Dictionary<string, string> { { "btnOrdinationSave", "Save" } });
+                site.Post(Site.Values("MyListBox", "2", "btnOrdinationFirst", "First"));
+                site.Post(Site.Values("MyListBox", "3", "btnOrdinationLast", "Last"));
+                site.Post(Site.Values("btnOrdinationSave", "Save"));
             }
         }
 

@@ -17,13 +17,6 @@ namespace DynamicSite.Tests
             return new CommandText(DatabaseName.Oracle, ConfigurationManager.ConnectionStrings["DynamicSite"].ConnectionString);
         }
 
-        static Dictionary<string, string> Values(params string[] pairs)
-        {
-            Dictionary<string, string> values = new Dictionary<string, string>();
-            for (int i = 0; i < pairs.Length; i += 2) values[pairs[i]] = pairs[i + 1];
-            return values;
-        }
-
         [Fact]
         public void LoginBoxGuardsEveryPageAndLogsTheUserInAndOut()
         {
@@ -31,11 +24,11 @@ namespace DynamicSite.Tests
             site.Get("?page=Product");
             Assert.Contains("id=\"btnLogin\"", site.Html);
             Assert.DoesNotContain("gdvList", site.Html);
-            site.Post(Values("btnLogin", "Login", "txtLoginUser", "admin", "txtPassword", "errada"));
+            site.Post(Site.Values("btnLogin", "Login", "txtLoginUser", "admin", "txtPassword", "errada"));
             Assert.Contains("Usuário ou senha inválida!", site.Text);
 
             int count = Convert.ToInt32(Database().SelectById("AdminUser", "UserId", 1)["AccessCount"]);
-            site.Post(Values("btnLogin", "Login", "txtLoginUser", "admin", "txtPassword", "admin"));
+            site.Post(Site.Values("btnLogin", "Login", "txtLoginUser", "admin", "txtPassword", "admin"));
             Assert.EndsWith("?page=Product", site.Address);
             Assert.Contains("Loja Produtos", site.Text);
             System.Data.DataRow user = Database().SelectById("AdminUser", "UserId", 1);
@@ -87,12 +80,12 @@ namespace DynamicSite.Tests
                 Site site = new Site();
                 site.Get("?page=Category");
                 Assert.Contains("id=\"txtDigitoVerificacao\"", site.Html);
-                site.Post(Values("btnLogin", "Login", "txtLoginUser", "admin", "txtPassword", "admin", "txtDigitoVerificacao", "?????"));
+                site.Post(Site.Values("btnLogin", "Login", "txtLoginUser", "admin", "txtPassword", "admin", "txtDigitoVerificacao", "?????"));
                 Assert.Contains("Verificador inválido!", site.Text);
 
                 string code = ReadCaptcha(site.Html);
                 System.Threading.Thread.Sleep(5500);
-                site.Post(Values("btnLogin", "Login", "txtLoginUser", "admin", "txtPassword", "admin", "txtDigitoVerificacao", code));
+                site.Post(Site.Values("btnLogin", "Login", "txtLoginUser", "admin", "txtPassword", "admin", "txtDigitoVerificacao", code));
                 Assert.Contains("Loja Categorias", site.Text);
             });
         }
@@ -107,9 +100,9 @@ namespace DynamicSite.Tests
             Site admin = new Site();
             admin.Login("AdminUser");
             Assert.Contains("<option value=\"1\">Ativo</option>", admin.Html);
-            admin.Click("btnCadastrar", Values("Name", login, "UserLogin", login, "UserPassword", "senha", "Email", "sem-arroba", "StatusId", "1"));
+            admin.Click("btnCadastrar", Site.Values("Name", login, "UserLogin", login, "UserPassword", "senha", "Email", "sem-arroba", "StatusId", "1"));
             Assert.Contains("error: E-mail: formato inválido", admin.Messages);
-            admin.Click("btnCadastrar", Values("Email", login + "@example.com"));
+            admin.Click("btnCadastrar", Site.Values("Email", login + "@example.com"));
             Assert.Contains("success: Inserido com sucesso!", admin.Messages);
             admin.Select(login);
             string manage = System.Net.WebUtility.HtmlDecode(Regex.Match(admin.Row(login), "href=\"(\\?page=AdminPermission[^\"]*)\">Gerenciar").Groups[1].Value);
@@ -117,7 +110,7 @@ namespace DynamicSite.Tests
             Assert.Contains("Nº Registros: 0", admin.Text);
             for (int i = 0; i < permissions.Length; i += 3)
             {
-                admin.Click("btnCadastrar", Values("PermissionTypeId", permissions[i], "Page", permissions[i + 1], "ActionId", permissions[i + 2]));
+                admin.Click("btnCadastrar", Site.Values("PermissionTypeId", permissions[i], "Page", permissions[i + 1], "ActionId", permissions[i + 2]));
                 Assert.Contains("success: Inserido com sucesso!", admin.Messages);
             }
             return login;
@@ -130,7 +123,7 @@ namespace DynamicSite.Tests
             Site site = new Site();
             site.Login("Category", login, "senha");
             Assert.Contains("Loja Categorias", site.Text);
-            site.Click("btnCadastrar", Values("Name", "Nova"));
+            site.Click("btnCadastrar", Site.Values("Name", "Nova"));
             Assert.Contains("error: Voce não tem permissão para inserir dados nesta página!", site.Messages);
             site.Select("Discos");
             site.Click("btnAtualizar");
@@ -153,7 +146,7 @@ namespace DynamicSite.Tests
 
             Site site = new Site();
             site.Login("Product", login, "senha");
-            site.Click("btnCadastrar", Values("Name", "Do gerente", "Kind", "Novo"));
+            site.Click("btnCadastrar", Site.Values("Name", "Do gerente", "Kind", "Novo"));
             Assert.Contains("success: Inserido com sucesso!", site.Messages);
             site.Get("?page=Report");
             Assert.Contains("Voce não tem permissão para visualizar esta página!", site.Text);
@@ -166,11 +159,6 @@ namespace DynamicSite.Tests
             File.WriteAllText(Path.Combine(pages, "MenuHidden.xml"), "<page subTitle=\"Escondida\" dataSource=\"Category\" visible=\"0\" />");
             File.WriteAllText(Path.Combine(pages, "MenuSufix.xml"), "<page subTitle=\"Arquivo\" dataSource=\"Category\" sufixUrl=\"&amp;ano=2026\" />");
             File.WriteAllText(Path.Combine(pages, "MenuDirect.xml"), "<page subTitle=\"Blog\" dataSource=\"Category\" directUrl=\"http://blog.example.com/\" />");
-            string probe = Path.Combine(Site.SitePath, "MenuProbe.ashx");
-            File.WriteAllText(probe, "<%@ WebHandler Language=\"C#\" Class=\"MenuProbe\" %>\n"
-                + "public class MenuProbe : System.Web.IHttpHandler { public bool IsReusable { get { return false; } }\n"
-                + "public void ProcessRequest(System.Web.HttpContext context) { var label = new System.Web.UI.WebControls.Label();\n"
-                + "DynamicSite.Common.AddPagesJavascriptLink(label, \"abrir('{0}')\"); context.Response.Write(label.Text); } }");
             try
             {
                 Site site = new Site();
@@ -181,7 +169,8 @@ namespace DynamicSite.Tests
                 Assert.DoesNotContain("Escondida", menu);
                 Assert.DoesNotContain("ProductByCategory", menu);
 
-                string links = new HttpClient().GetStringAsync("http://127.0.0.1:8080/MenuProbe.ashx").Result;
+                string links = Site.Probe("MenuProbe", "var label = new System.Web.UI.WebControls.Label();"
+                    + " DynamicSite.Common.AddPagesJavascriptLink(label, \"abrir('{0}')\"); context.Response.Write(label.Text);").Content.ReadAsStringAsync().Result;
                 Assert.Contains("<a href=\"javascript:abrir('?page=Category')\" >Categorias</a>", links);
 
                 // The permission page lists hidden pages too, after Todas.
@@ -192,7 +181,6 @@ namespace DynamicSite.Tests
             finally
             {
                 foreach (string name in new[] { "MenuHidden", "MenuSufix", "MenuDirect" }) File.Delete(Path.Combine(pages, name + ".xml"));
-                File.Delete(probe);
             }
         }
     }

@@ -8,13 +8,6 @@ namespace DynamicSite.Tests
 {
     public class PageTests
     {
-        static Dictionary<string, string> Values(params string[] pairs)
-        {
-            Dictionary<string, string> values = new Dictionary<string, string>();
-            for (int i = 0; i < pairs.Length; i += 2) values[pairs[i]] = pairs[i + 1];
-            return values;
-        }
-
         /// <summary>
         /// Inserts a product the way a user does: the state first (its list posts back and
         /// brings its cities), then the form.
@@ -23,8 +16,8 @@ namespace DynamicSite.Tests
         {
             Site site = new Site();
             site.Login("Product");
-            site.Post(Values("State", "SP"), "State");
-            site.Click("btnCadastrar", Values("CategoryId", category, "Name", name, "Email", "a@b.com", "Kind", "Usado",
+            site.Post(Site.Values("State", "SP"), "State");
+            site.Click("btnCadastrar", Site.Values("CategoryId", category, "Name", name, "Email", "a@b.com", "Kind", "Usado",
                 "Active", "on", "Price", "12.5", "Notes", "nota", "Secret", "segredo", "Description", "<b>rico</b>",
                 "City", "Campinas", "Town", "Centro", "Street", "Rua A", "ZipCode", "13000-000"));
             Assert.Contains("success: Inserido com sucesso!", site.Messages);
@@ -142,15 +135,15 @@ namespace DynamicSite.Tests
             Site site = new Site();
             site.Login("Category");
             string count = System.Text.RegularExpressions.Regex.Match(site.Text, "Nº Registros: \\d+").Value;
-            site.Click("btnCadastrar", Values("Name", ""));
+            site.Click("btnCadastrar", Site.Values("Name", ""));
             Assert.Contains("error: Nome: campo requerido", site.Messages);
-            site.Click("btnCadastrar", Values("Name", new string('x', 51)));
+            site.Click("btnCadastrar", Site.Values("Name", new string('x', 51)));
             Assert.Contains("error: Nome: tamanho máximo de 50 caracteres", site.Messages);
 
             site.Get("?page=Product");
-            site.Click("btnCadastrar", Values("Name", "ok", "Email", "sem-arroba"));
+            site.Click("btnCadastrar", Site.Values("Name", "ok", "Email", "sem-arroba"));
             Assert.Contains("error: E-mail: formato inválido", site.Messages);
-            site.Click("btnCadastrar", Values("Name", "ok", "Email", "", "Price", "abc"));
+            site.Click("btnCadastrar", Site.Values("Name", "ok", "Email", "", "Price", "abc"));
             Assert.Contains("error: Preço: formato inválido", site.Messages);
 
             site.Get("?page=Category");
@@ -162,7 +155,7 @@ namespace DynamicSite.Tests
         {
             Site site = NewProduct("Antes");
             site.Select("Antes");
-            site.Click("btnAtualizar", Values("Name", "Depois", "Price", "99.5"));
+            site.Click("btnAtualizar", Site.Values("Name", "Depois", "Price", "99.5"));
             Assert.Contains("success: Atualizado com sucesso!", site.Messages);
             site.Select("Depois");
             Assert.Equal("99.50", Site.Fields(site.Html)["Price"]);
@@ -185,7 +178,7 @@ namespace DynamicSite.Tests
                 Assert.Contains("error: Selecione na lista os itens a serem excluidos!", site.Messages);
                 string first = System.Text.RegularExpressions.Regex.Match(site.Row("Marcado 1"), "gdvList\\$ctl\\d+\\$chkList").Value;
                 string second = System.Text.RegularExpressions.Regex.Match(site.Row("Marcado 2"), "gdvList\\$ctl\\d+\\$chkList").Value;
-                site.Post(Values(first, "on", second, "on"), "btnExcluirSelecionados");
+                site.Post(Site.Values(first, "on", second, "on"), "btnExcluirSelecionados");
                 Assert.Contains("success: 2 registros foram excluidos com sucesso!", site.Messages);
             });
         }
@@ -216,7 +209,7 @@ namespace DynamicSite.Tests
             Assert.Contains("Nº Registros: 0", site.Text);
             Assert.Contains("?page=Category\">Filmes</a>", site.Html);
             Assert.DoesNotContain("name=\"CategoryId\"", site.Html);
-            site.Click("btnCadastrar", Values("Name", "Central do Brasil"));
+            site.Click("btnCadastrar", Site.Values("Name", "Central do Brasil"));
             Assert.Contains("success: Inserido com sucesso!", site.Messages);
             Assert.Contains("Nº Registros: 1", site.Text);
         }

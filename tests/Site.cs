@@ -47,10 +47,20 @@ namespace DynamicSite.Tests
             return Send(new HttpRequestMessage(HttpMethod.Post, Address) { Content = content });
         }
 
+        /// <summary>
+        /// Form values from name, value pairs.
+        /// </summary>
+        public static Dictionary<string, string> Values(params string[] pairs)
+        {
+            Dictionary<string, string> values = new Dictionary<string, string>();
+            for (int i = 0; i < pairs.Length; i += 2) values[pairs[i]] = pairs[i + 1];
+            return values;
+        }
+
         public string Login(string page = "Category", string user = "admin", string password = "admin")
         {
             Get("?page=" + page);
-            return Post(new Dictionary<string, string> { { "btnLogin", "Login" }, { "txtLoginUser", user }, { "txtPassword", password } });
+            return Post(Values("btnLogin", "Login", "txtLoginUser", user, "txtPassword", password));
         }
 
         /// <summary>
@@ -69,7 +79,7 @@ namespace DynamicSite.Tests
         /// </summary>
         public string Filter(string field, string op, string value, string button = "Filtrar")
         {
-            if (Fields(Html)["ddlFilterField"] != field) Post(new Dictionary<string, string> { { "ddlFilterField", field } }, "ddlFilterField");
+            if (Fields(Html)["ddlFilterField"] != field) Post(Values("ddlFilterField", field), "ddlFilterField");
             string bar = Html.Substring(Html.IndexOf("class=\"divFilter\""));
             bar = bar.Substring(0, bar.IndexOf("</div>"));
             Dictionary<string, string> values = new Dictionary<string, string>();
@@ -129,6 +139,19 @@ namespace DynamicSite.Tests
             System.IO.File.WriteAllText(path, change(original));
             try { body(); }
             finally { System.IO.File.WriteAllText(path, original); }
+        }
+
+        /// <summary>
+        /// Runs a library call inside the site: a handler of one test, removed once it answers.
+        /// </summary>
+        public static HttpResponseMessage Probe(string name, string body)
+        {
+            string path = System.IO.Path.Combine(SitePath, name + ".ashx");
+            System.IO.File.WriteAllText(path, "<%@ WebHandler Language=\"C#\" Class=\"" + name + "\" %>\npublic class " + name
+                + " : System.Web.IHttpHandler { public bool IsReusable { get { return false; } }\n"
+                + "public void ProcessRequest(System.Web.HttpContext context) { " + body + " } }");
+            try { return new HttpClient().GetAsync("http://127.0.0.1:8080/" + name + ".ashx").Result; }
+            finally { System.IO.File.Delete(path); }
         }
 
         public static readonly string SitePath = System.IO.Path.GetFullPath(System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "../../../../example/site"));

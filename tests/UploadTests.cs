@@ -33,7 +33,7 @@ namespace DynamicSite.Tests
 
         static Dictionary<string, string> Values(string name)
         {
-            return new Dictionary<string, string> { { "Name", name }, { "Kind", "Novo" } };
+            return Site.Values("Name", name, "Kind", "Novo");
         }
 
         static string Download(string path)
@@ -73,7 +73,7 @@ namespace DynamicSite.Tests
             Assert.True(link.Success);
             Assert.Equal("conteúdo do documento", Download(link.Groups[1].Value));
 
-            site.Click("btnAtualizar", new Dictionary<string, string> { { "Name", "Foto mantida" } });
+            site.Click("btnAtualizar", Site.Values("Name", "Foto mantida"));
             site.Select("Foto mantida");
             Assert.Contains("src=\"files/images/mini/" + name + "\"", site.Html);
             Assert.Contains(link.Groups[1].Value, site.Html);
@@ -112,7 +112,7 @@ namespace DynamicSite.Tests
             Assert.Equal("conteúdo do documento", Download(link.Groups[1].Value));
 
             // Saving again without a new upload keeps the stored bytes.
-            site.Click("btnAtualizar", new Dictionary<string, string> { { "Name", "No banco 2" } });
+            site.Click("btnAtualizar", Site.Values("Name", "No banco 2"));
             Assert.Contains("success: Atualizado com sucesso!", site.Messages);
             Assert.Equal("conteúdo do documento", Download(link.Groups[1].Value));
         }
@@ -152,7 +152,7 @@ namespace DynamicSite.Tests
             Assert.Contains("<option value=\"docs\">docs</option>", folders);
             Assert.Contains("<option value=\"images\">images</option>", folders);
 
-            site.Click("btnCadastrar", new Dictionary<string, string> { { "Name", "Com listas" }, { "FileName", "lista.txt" }, { "Folder", "docs" } });
+            site.Click("btnCadastrar", Site.Values("Name", "Com listas", "FileName", "lista.txt", "Folder", "docs"));
             site.Select("Com listas");
             Assert.Equal("lista.txt", Site.Fields(site.Html)["FileName"]);
             Assert.Equal("docs", Site.Fields(site.Html)["Folder"]);
@@ -167,7 +167,7 @@ namespace DynamicSite.Tests
             Assert.Equal(27, Regex.Matches(states, "<option").Count);
             Assert.Contains("<option value=\"Rio Branco\">", site.Html);
 
-            site.Post(new Dictionary<string, string> { { "State", "MG" } }, "State");
+            site.Post(Site.Values("State", "MG"), "State");
             Assert.Contains("<option value=\"Belo Horizonte\">", site.Html);
             Assert.DoesNotContain("<option value=\"Rio Branco\">", site.Html);
             site.Click("btnCadastrar", new Dictionary<string, string> { { "Name", "Endereço" }, { "City", "Uberlândia" },
