@@ -15,7 +15,7 @@
 </script>
 <!DOCTYPE html>
 <html>
-<head runat="server"><title>DynamicSite</title></head>
+<head runat="server"><meta charset="utf-8" /><title>DynamicSite</title></head>
 <body>
     <form id="form1" runat="server" enctype="multipart/form-data">
         <asp:ScriptManager ID="ScriptManager1" runat="server" />
