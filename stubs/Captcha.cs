@@ -70,10 +70,6 @@ namespace MSCaptcha
                 float cell = (float)CaptchaWidth / code.Length;
                 for (int i = 0; i < code.Length; i++)
                     graphics.DrawString(code[i].ToString(), font, Brushes.Black, i * cell + cell / 5, CaptchaHeight / 4);
-                for (int i = 0; i < (int)CaptchaLineNoise * 3; i++)
-                    graphics.DrawLine(Pens.Gray, random.Next(CaptchaWidth), random.Next(CaptchaHeight), random.Next(CaptchaWidth), random.Next(CaptchaHeight));
-                for (int i = 0; i < (int)CaptchaBackgroundNoise * CaptchaWidth; i++)
-                    bitmap.SetPixel(random.Next(CaptchaWidth), random.Next(CaptchaHeight), Color.Gray);
                 bitmap.Save(stream, ImageFormat.Png);
                 return stream.ToArray();
             }

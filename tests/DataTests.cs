@@ -8,7 +8,7 @@ namespace DynamicSite.Tests
 {
     public class DataTests
     {
-        static string ConnectionString { get { return ConfigurationManager.ConnectionStrings["DynamicSite"].ConnectionString; } }
+        internal static string ConnectionString { get { return ConfigurationManager.ConnectionStrings["DynamicSite"].ConnectionString; } }
 
         [Fact]
         public void CommandTextInsertsSelectsUpdatesAndDeletesThroughTheOracleEngine()

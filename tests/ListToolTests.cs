@@ -9,18 +9,13 @@ namespace DynamicSite.Tests
 {
     public class ListToolTests
     {
-        static string Count(Site site)
-        {
-            return Regex.Match(site.Text, "Nº Registros: (\\d+)").Groups[1].Value;
-        }
-
         [Fact]
         public void FilterNarrowsTheListByTextOperators()
         {
             Site site = new Site();
             site.Login("Product");
             site.Filter("Name", "contenha", "Sec");
-            Assert.Equal("1", Count(site));
+            Assert.Contains("Nº Registros: 1", site.Text);
             Assert.NotNull(site.Row("Vidas Secas"));
             site.Filter("Name", "comece com", "Dom");
             Assert.NotNull(site.Row("Dom Casmurro"));

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -14,7 +13,7 @@ namespace DynamicSite.Tests
     {
         static CommandText Database()
         {
-            return new CommandText(DatabaseName.Oracle, ConfigurationManager.ConnectionStrings["DynamicSite"].ConnectionString);
+            return new CommandText(DatabaseName.Oracle, DataTests.ConnectionString);
         }
 
         [Fact]

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Configuration;
 using System.Data;
 using System.Drawing;
 using System.Drawing.Imaging;
@@ -38,12 +37,7 @@ namespace DynamicSite.Tests
 
         static string Download(string path)
         {
-            return new HttpClient().GetStringAsync("http://127.0.0.1:8080/" + WebUtilityDecode(path)).Result;
-        }
-
-        static string WebUtilityDecode(string text)
-        {
-            return System.Net.WebUtility.HtmlDecode(text);
+            return new HttpClient().GetStringAsync("http://127.0.0.1:8080/" + System.Net.WebUtility.HtmlDecode(path)).Result;
         }
 
         [Fact]
@@ -106,7 +100,7 @@ namespace DynamicSite.Tests
             site.Select("No banco");
             Match image = Regex.Match(site.Html, "<img id=\"imgPicture\"[^>]*src=\"(ImageHandler.ashx\\?id=\\d+&amp;Tipo=Product&amp;Campo=Picture)\"");
             Assert.True(image.Success);
-            byte[] bytes = new HttpClient().GetByteArrayAsync("http://127.0.0.1:8080/" + WebUtilityDecode(image.Groups[1].Value)).Result;
+            byte[] bytes = new HttpClient().GetByteArrayAsync("http://127.0.0.1:8080/" + System.Net.WebUtility.HtmlDecode(image.Groups[1].Value)).Result;
             using (Image picture = Image.FromStream(new MemoryStream(bytes))) Assert.Equal(new Size(50, 50), picture.Size);
             Match link = Regex.Match(site.Html, "<a id=\"hlAttachment\"[^>]*href=\"([^\"]*Campo=Attachment)\"[^>]*>Ver Arquivo</a>");
             Assert.Equal("conteúdo do documento", Download(link.Groups[1].Value));
@@ -129,7 +123,7 @@ namespace DynamicSite.Tests
                 site.Select("Na tabela");
                 string hash = Regex.Match(site.Html, "src=\"files/images/mini/([0-9a-f]{32}\\.png)\"").Groups[1].Value;
                 Assert.True(File.Exists(Path.Combine(Site.SitePath, "files", "images", "mini", hash)));
-                CommandText command = new CommandText(DatabaseName.Oracle, ConfigurationManager.ConnectionStrings["DynamicSite"].ConnectionString);
+                CommandText command = new CommandText(DatabaseName.Oracle, DataTests.ConnectionString);
                 DataRow file = command.SelectById("UploadFile", "Hash", hash);
                 Assert.Equal("foto tabela.png", file["Name"]);
                 Assert.Equal("image/png", file["Format"]);
