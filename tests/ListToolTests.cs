@@ -43,11 +43,19 @@ namespace DynamicSite.Tests
             site.Get("?page=Product");
             site.Filter("Price", ">", "abc");
             Assert.Contains("error: Digite um número inteiro ou decimal.", site.Messages);
-            site.Filter("Price", ">", "70");
-            Assert.NotNull(site.Row("Tropicália"));
-            Assert.Null(site.Row("Dom Casmurro"));
+            site.Filter("Price", ">", "30,5");
+            Assert.NotNull(site.Row("Dom Casmurro"));
+            Assert.Null(site.Row("Vidas Secas"));
             site.Filter("CreatedAt", ">", "31/31/2026");
             Assert.Contains("error: Digite uma data no formato dd/mm/aaaa.", site.Messages);
+            // Dates are read day first: 1 March and 1 February, not 3 January and 2 January.
+            site.Filter("CreatedAt", "<", "01/03/2026");
+            Assert.Contains("Nº Registros: 2", site.Text);
+            Assert.NotNull(site.Row("Dom Casmurro"));
+            Assert.NotNull(site.Row("Vidas Secas"));
+            site.Filter("CreatedAt", ">", "01/02/2026");
+            Assert.Null(site.Row("Dom Casmurro"));
+            Assert.NotNull(site.Row("Vidas Secas"));
 
             // A boolean field is filtered with a check box, a field with a data source by its list.
             site.Filter("Active", "=", "on");

@@ -18,7 +18,7 @@ namespace DynamicSite.Tests
             site.Login("Product");
             site.Post(Site.Values("State", "SP"), "State");
             site.Click("btnCadastrar", Site.Values("CategoryId", category, "Name", name, "Email", "a@b.com", "Kind", "Usado",
-                "Active", "on", "Price", "12.5", "Notes", "nota", "Secret", "segredo", "Description", "<b>rico</b>",
+                "Active", "on", "Price", "12,50", "Notes", "nota", "Secret", "segredo", "Description", "<b>rico</b>",
                 "City", "Campinas", "Town", "Centro", "Street", "Rua A", "ZipCode", "13000-000"));
             Assert.Contains("success: Inserido com sucesso!", site.Messages);
             return site;
@@ -121,7 +121,9 @@ namespace DynamicSite.Tests
         {
             Site site = NewProduct("Inserido");
             site.Select("Inserido");
-            Assert.Contains(DateTime.Now.ToString("MM/dd/yyyy"), site.Row("Inserido"));
+            Assert.Contains(DateTime.Now.ToString("dd/MM/yyyy"), site.Row("Inserido"));
+            Assert.Contains(">12,50<", site.Row("Inserido"));
+            Assert.Equal("12,50", Site.Fields(site.Html)["Price"]);
             Assert.DoesNotContain("name=\"CreatedAt\" type=\"text\"", site.Html);
             // In update mode the first button starts a new record.
             site.Click("btnCadastrar");
@@ -155,10 +157,10 @@ namespace DynamicSite.Tests
         {
             Site site = NewProduct("Antes");
             site.Select("Antes");
-            site.Click("btnAtualizar", Site.Values("Name", "Depois", "Price", "99.5"));
+            site.Click("btnAtualizar", Site.Values("Name", "Depois", "Price", "99,5"));
             Assert.Contains("success: Atualizado com sucesso!", site.Messages);
             site.Select("Depois");
-            Assert.Equal("99.50", Site.Fields(site.Html)["Price"]);
+            Assert.Equal("99,50", Site.Fields(site.Html)["Price"]);
         }
 
         [Fact]
