@@ -48,7 +48,7 @@ namespace DynamicSite
                     if (field.validation != eValidation.None)
                     {
                         if (field.validation == eValidation.Email)
-                            if (!Regex.IsMatch(textValue, @"\w+([-+.']\w+)*@\w+([-.]\w+)*\.\w+([-.]\w+)*"))
+                            if (!Regex.IsMatch(textValue, @"^\w+([-+.']\w+)*@\w+([-.]\w+)*\.\w+([-.]\w+)*$"))
                                 throw new Exception(field.Header + ": formato inválido");
 
                         value = textValue;
@@ -156,7 +156,7 @@ namespace DynamicSite
 
                             if (savedFileName.Length > 0)
                             {
-                                linkFile.Text = ConfigurationManager.AppSettings["SavedFile.Display"] == null ? savedFileName + "<BR>" : ConfigurationManager.AppSettings["SavedFile.Display"];
+                                linkFile.Text = ConfigurationManager.AppSettings["SavedFile.Display"] == null ? HttpUtility.HtmlEncode(savedFileName) + "<BR>" : ConfigurationManager.AppSettings["SavedFile.Display"];
                                 linkFile.ToolTip = savedFileName;
                                 linkFile.Attributes["Name"] = savedFileName;
                                 linkFile.NavigateUrl = GetFilePathHTTP(pageNode.FileUploadNode.UseRelativePath) + field.FilePath.Replace("~", "") + "/" + savedFileName;
@@ -383,6 +383,8 @@ namespace DynamicSite
                                     myStream = new MemoryStream(bytes);
                                     bmp = new Bitmap(myStream);
                                     bytes = ResizeImage.BitmapResize(bmp, width, height);
+                                    bmp.Dispose();
+                                    myStream.Dispose();
                                 }
 
                                 value = bytes;
@@ -595,11 +597,16 @@ namespace DynamicSite
             Oracle.DataAccess.Client.OracleConnection oracleConnection = new Oracle.DataAccess.Client.OracleConnection(ConfigurationManager.ConnectionStrings[ConfigurationManager.AppSettings["CSName"]].ConnectionString);
             object id = 0;
             Oracle.DataAccess.Client.OracleCommand oracleCommand = new Oracle.DataAccess.Client.OracleCommand(string.Format("select max ({0}) from {1}", field, table), oracleConnection);
-            oracleConnection.Open();
-            Oracle.DataAccess.Client.OracleDataReader oracleDataReader = oracleCommand.ExecuteReader(CommandBehavior.CloseConnection);
-            if (oracleDataReader.Read())
-                values.Insert(0, Convert.ChangeType(Convert.ToInt32(oracleDataReader[0]) + 1, type));
-            oracleDataReader.Close();
+            try
+            {
+                oracleConnection.Open();
+                Oracle.DataAccess.Client.OracleDataReader oracleDataReader = oracleCommand.ExecuteReader(CommandBehavior.CloseConnection);
+                // An empty table gives null, so its first id is 1.
+                if (oracleDataReader.Read())
+                    values.Insert(0, Convert.ChangeType((oracleDataReader[0] == DBNull.Value ? 0 : Convert.ToInt32(oracleDataReader[0])) + 1, type));
+                oracleDataReader.Close();
+            }
+            finally { oracleConnection.Close(); }
         }
 
         public void SaveAndResizeImage(FileUpload fileUpload, string fullPath, string width, string height)
@@ -639,7 +646,8 @@ namespace DynamicSite
             CommandText ct = new CommandText(pageNode.Database, pageNode.CSName);
             ct.Insert(pageNode.FileUploadNode.TableName, pageNode.FileUploadNode.Id, dict);
 
-            int maxId = Convert.ToInt32(ct.GetDataTable(string.Format("select max({0}) from {1}", pageNode.FileUploadNode.Id, pageNode.FileUploadNode.TableName)).Rows[0][0]);
+            // The new row is found by its hash, which no other upload has.
+            int maxId = Convert.ToInt32(ct.SelectById(pageNode.FileUploadNode.TableName, pageNode.FileUploadNode.Hash, hash)[pageNode.FileUploadNode.Id]);
             fileUpLoad.Attributes["arquivoId"] = maxId.ToString();
             return maxId;
         }

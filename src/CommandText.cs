@@ -220,14 +220,15 @@ namespace DynamicSite
         }
 
         /// <summary>
-        /// Parameters are appended without clearing, so ones left from an earlier call stay on the
-        /// command.
+        /// Runs the command with only the given parameters; ones left from an earlier call are
+        /// cleared first.
         /// </summary>
         public void ExecuteQuery(string command, params DbParameter[] parameters)
         {
             try
             {
                 cmd.CommandText = command;
+                cmd.Parameters.Clear();
 
                 for (int i = 0; i < parameters.Length; i++)
                     cmd.Parameters.Add(parameters[i]);

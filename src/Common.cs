@@ -23,14 +23,14 @@ namespace DynamicSite
     public class Common
     {
         [DllImport(@"urlmon.dll", CharSet = CharSet.Auto)]
-        private static extern uint FindMimeFromData(uint pBC,
+        private static extern uint FindMimeFromData(IntPtr pBC,
             [MarshalAs(UnmanagedType.LPStr)] string pwzUrl,
             [MarshalAs(UnmanagedType.LPArray)] 
             byte[] pBuffer,
             uint cbSize,
             [MarshalAs(UnmanagedType.LPStr)] string pwzMimeProposed, 
             uint dwMimeFlags,
-            out uint ppwzMimeOut,  
+            out IntPtr ppwzMimeOut,  
             uint dwReserverd  
         );
 
@@ -68,14 +68,14 @@ namespace DynamicSite
         /// </summary>
         public static string GetMimeFromBytes(byte[] data)
         {
-            uint mimeType = 0;
+            IntPtr mimeType = IntPtr.Zero;
             try
             {
                 // The result is a pointer to a Unicode string that urlmon allocates with COM
                 // memory. It must be read and then released with FreeCoTaskMem, never with another
                 // allocator.
-                FindMimeFromData(0, null, data, (uint)Math.Min(data.Length, MimeSampleSize), null, 0, out mimeType, 0);
-                System.IntPtr mimeTypePtr = new IntPtr(mimeType);
+                FindMimeFromData(IntPtr.Zero, null, data, (uint)Math.Min(data.Length, MimeSampleSize), null, 0, out mimeType, 0);
+                System.IntPtr mimeTypePtr = mimeType;
                 string mime = Marshal.PtrToStringUni(mimeTypePtr);
                 Marshal.FreeCoTaskMem(mimeTypePtr);
 
@@ -95,29 +95,34 @@ namespace DynamicSite
         {
             // System.Drawing takes '\\' literally where it is not the separator.
             CaminhoNomeArquivo = CaminhoNomeArquivo.Replace('\\', Path.DirectorySeparatorChar);
-            System.Drawing.Image Imagem = System.Drawing.Image.FromFile(CaminhoNomeArquivo);
-            System.Drawing.Image Marca = System.Drawing.Image.FromFile(HttpContext.Current.Server.MapPath(ArquivoMarca));
-            Graphics graphImagem = Graphics.FromImage(Imagem);
-            Bitmap bmp = new Bitmap(Marca.Width, Marca.Height);
-            Graphics graph = Graphics.FromImage(bmp);
-            ColorMatrix cm = new ColorMatrix();
-            // Matrix33 is the alpha scale, so the mark is drawn at 25% opacity onto a transparent
-            // bitmap the size of the mark.
-            cm.Matrix33 = 0.25f;
-            ImageAttributes ia = new ImageAttributes();
-            ia.SetColorMatrix(cm, ColorMatrixFlag.Default, ColorAdjustType.Bitmap);
+            // The image is read from a copy of its bytes, so the file stays free to be overwritten.
+            using (System.Drawing.Image Imagem = System.Drawing.Image.FromStream(new MemoryStream(File.ReadAllBytes(CaminhoNomeArquivo))))
+            using (System.Drawing.Image Marca = System.Drawing.Image.FromFile(HttpContext.Current.Server.MapPath(ArquivoMarca)))
+            {
+                Graphics graphImagem = Graphics.FromImage(Imagem);
+                Bitmap bmp = new Bitmap(Marca.Width, Marca.Height);
+                Graphics graph = Graphics.FromImage(bmp);
+                ColorMatrix cm = new ColorMatrix();
+                // Matrix33 is the alpha scale, so the mark is drawn at 25% opacity onto a transparent
+                // bitmap the size of the mark.
+                cm.Matrix33 = 0.25f;
+                ImageAttributes ia = new ImageAttributes();
+                ia.SetColorMatrix(cm, ColorMatrixFlag.Default, ColorAdjustType.Bitmap);
 
 
-            graph.DrawImage(Marca, new Rectangle(0, 0, bmp.Width, bmp.Height), 0, 0, bmp.Width, bmp.Height, System.Drawing.GraphicsUnit.Pixel, ia);
+                graph.DrawImage(Marca, new Rectangle(0, 0, bmp.Width, bmp.Height), 0, 0, bmp.Width, bmp.Height, System.Drawing.GraphicsUnit.Pixel, ia);
 
-            graph.Dispose();
-            // Places the mark 5 pixels from the right edge and 5 pixels from the top. For an 800
-            // px wide image and a 100 px mark, x is 695.
-            graphImagem.DrawImage(bmp, Imagem.Width - Marca.Width - 5, 5);
-            graphImagem.Dispose();
-            // Overwrites the source file and always re-encodes it as JPEG, whatever its original
-            // format.
-            Imagem.Save(CaminhoNomeArquivo, ImageFormat.Jpeg);
+                graph.Dispose();
+                // Places the mark 5 pixels from the right edge and 5 pixels from the top. For an 800
+                // px wide image and a 100 px mark, x is 695.
+                graphImagem.DrawImage(bmp, Imagem.Width - Marca.Width - 5, 5);
+                graphImagem.Dispose();
+                bmp.Dispose();
+                ia.Dispose();
+                // Overwrites the source file and always re-encodes it as JPEG, whatever its original
+                // format.
+                Imagem.Save(CaminhoNomeArquivo, ImageFormat.Jpeg);
+            }
         }
 
         /// <summary>

@@ -72,6 +72,7 @@ namespace DynamicSite
         private string xmlFullPath;
         private string OledbProvider = string.Empty;
         private DataTable ColumnSchema = new DataTable();
+        private string htmlLayout;
         #endregion
 
         #region event
@@ -598,7 +599,7 @@ namespace DynamicSite
             else if (pageNode.DisplayMode == DisplayMode.SiteForm)
             {
                 AddFormSite();
-                LiteralControl litForm = new LiteralControl(pageNode.HTMLLayout);
+                LiteralControl litForm = new LiteralControl(htmlLayout);
                 divMain.Controls.Add(litForm);
             }
             else if (layout.RenderOrder == null)
@@ -647,7 +648,7 @@ namespace DynamicSite
                 linkParameter.Text = Common.SafeSqlInjection(Request["" + fieldRequest.RequestFields[1]]); ;
 
                 if (IsPostBack)
-                    linkParameter.NavigateUrl = Session[pageNode.TableName + "UrlReffer"].ToString();
+                    linkParameter.NavigateUrl = Convert.ToString(Session[pageNode.TableName + "UrlReffer"] ?? fieldRequest.UrlReffer);
                 else
                 {
                     if ((Session[pageNode.TableName + "UrlReffer"] != null) && (Common.SafeSqlInjection(Request["parent"]) == null))
@@ -857,7 +858,7 @@ namespace DynamicSite
             {
                 if (field.Link != null)
                 {
-                    HyperLinkField hlField = new HyperLinkField();
+                    HyperLinkField hlField = new UrlEncodedHyperLinkField();
                     hlField.DataNavigateUrlFields = field.LinkFields;
                     hlField.DataNavigateUrlFormatString = field.Link.Replace("|", "&") + "&parent=1";
                     hlField.DataTextField = field.Name;
@@ -953,7 +954,7 @@ namespace DynamicSite
                         hasFileUpload = true;
                         Image image = new Image();
                         image.ID = "img" + field.Name;
-                        if (field.ImageMiniSize != "0/0")
+                        if (field.ImageMiniSize != "0|0")
                             image.Attributes["Path"] = field.ImagePath + "/mini/";
                         else
                             image.Attributes["Path"] = field.ImagePath;
@@ -1078,6 +1079,9 @@ namespace DynamicSite
         {
             var fieldForm = fieldList.Where(a => a.Form).ToList();
             fieldAddress = new FieldAddress(lblFeedBack);
+            // The inputs go into a copy of the layout, so the page definition, which the cache
+            // shares between requests, keeps its placeholders.
+            htmlLayout = pageNode.HTMLLayout;
             foreach (Field field in fieldForm)
             {
                 StringBuilder stringBuilder = new StringBuilder();
@@ -1102,7 +1106,7 @@ namespace DynamicSite
                         this.divMain.Controls.Add(textBox);
                         break;
                 }
-                pageNode.HTMLLayout = pageNode.HTMLLayout.Replace("{" + field.Name + "}", htmlWriter.InnerWriter.ToString());
+                htmlLayout = htmlLayout.Replace("{" + field.Name + "}", htmlWriter.InnerWriter.ToString());
             }
             fieldAddress.SetDataBind();
         }
@@ -1448,7 +1452,6 @@ namespace DynamicSite
                 fieldRequest = currentPage.fieldRequest;
                 pageActionList = currentPage.pageActionList;
                 layout = currentPage.layout;
-                lblFeedBack = currentPage.lblFeedBack;
                 data = currentPage.data;
                 mainDataSource = currentPage.gdvListaDataSource;
                 return true;

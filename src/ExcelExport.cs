@@ -35,16 +35,16 @@ namespace DynamicSite
 
             StringBuilder sb = new StringBuilder();
 
-            // HeaderRow is only built when the bound data has columns; the column count here
-            // drives every row below.
-            int Colunas = _export.HeaderRow.Cells.Count;
+            // HeaderRow is only built when the bound data has rows; the column count here
+            // drives every row below, and an empty list gives an empty file.
+            int Colunas = _export.HeaderRow == null ? 0 : _export.HeaderRow.Cells.Count;
 
             // Monta o cabeçalho do .cvs
             for (int j = 0; j < Colunas; j++)
             {
                 // Every header and cell is followed by a comma, so each line ends with a trailing
-                // separator; values are written as the grid renders them, with no quoting.
-                sb.Append(_export.HeaderRow.Cells[j].Text + ",");
+                // separator; values are decoded from the grid's HTML and quoted where needed.
+                sb.Append(CsvValue(_export.HeaderRow.Cells[j].Text) + ",");
             }
             sb.Append("\r\n");
 
@@ -54,8 +54,12 @@ namespace DynamicSite
                 for (int l = 0; l < _export.HeaderRow.Cells.Count; l++)
                 {
                     //pesquisa se existe valor no campo a ser montado
-                    if (!string.IsNullOrEmpty(_export.Rows[k].Cells[l].Text))
-                        sb.Append(_export.Rows[k].Cells[l].Text + ',');
+                    // The grid renders an empty cell as &nbsp;, which decodes to white space.
+                    if (!string.IsNullOrWhiteSpace(HttpUtility.HtmlDecode(_export.Rows[k].Cells[l].Text)))
+                        sb.Append(CsvValue(_export.Rows[k].Cells[l].Text) + ',');
+                    // A yes/no column is drawn as a check box, with no text.
+                    else if (_export.Rows[k].Cells[l].Controls.Count > 0 && _export.Rows[k].Cells[l].Controls[0] is CheckBox)
+                        sb.Append(((CheckBox)_export.Rows[k].Cells[l].Controls[0]).Checked + ",");
                     else //se o campo estiver em branco deixa 0 (Zero)
                     {
                         // Empty cells become "0 " (with a trailing space) instead of an empty
@@ -72,6 +76,16 @@ namespace DynamicSite
             // suppressing the rest keeps the page markup out of the file.
             HttpContext.Current.Response.SuppressContent = true;
             HttpContext.Current.Response.End();
+        }
+
+        /// <summary>
+        /// The cell's text without its HTML encoding; one with a comma, quote or line break is
+        /// quoted, its quotes doubled.
+        /// </summary>
+        static string CsvValue(string text)
+        {
+            text = HttpUtility.HtmlDecode(text);
+            return text.IndexOfAny(new[] { ',', '"', '\r', '\n' }) < 0 ? text : "\"" + text.Replace("\"", "\"\"") + "\"";
         }
 
         /// <summary>

@@ -83,11 +83,11 @@ namespace DynamicSite
         {
             get
             {
-                return HttpContext.Current.Cache["AdminUserActive"] != null && (bool)HttpContext.Current.Cache["AdminUserActive"] ? true : false;
+                return HttpContext.Current.Items["AdminUserActive"] != null && (bool)HttpContext.Current.Items["AdminUserActive"] ? true : false;
             }
             set
             {
-                HttpContext.Current.Cache["AdminUserActive"] = value;
+                HttpContext.Current.Items["AdminUserActive"] = value;
             }
         }
 
@@ -302,7 +302,7 @@ namespace DynamicSite
             {
                 GridViewRow row = gdvList.Rows[i];
                 row.Cells[permissionType].Text = GetPermissionTypeList().Where(a => a.Id == Int32.Parse(row.Cells[permissionType].Text)).FirstOrDefault().Name;
-                row.Cells[page].Text = GetPageList().Where(a => a.Id == row.Cells[page].Text).FirstOrDefault().Name;
+                row.Cells[page].Text = GetPageList().Where(a => a.Id == row.Cells[page].Text).Select(a => a.Name).FirstOrDefault() ?? row.Cells[page].Text;
                 row.Cells[action].Text = GetActionList().Where(a => a.Id == Int32.Parse(row.Cells[action].Text)).FirstOrDefault().Name;
             }
         }

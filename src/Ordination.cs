@@ -88,9 +88,8 @@ namespace DynamicSite
 
                     for (int i = 0; i < ofd.Length; i++)
                     {
-                        // A space is only added before the second field, so a third field is
-                        // joined without one.
-                        if (i == 1) display += " ";
+                        // A space goes between one field and the next.
+                        if (i >= 1) display += " ";
                         display += dr[ofd[i].Trim()].ToString();
                     }
 

@@ -17,9 +17,11 @@ namespace DynamicSite
         public void Save(Stream stream, String fullPathDestiny, ImageFormat imageFormat)
         {
             Bitmap bt = new Bitmap(stream);
-            // Passes the image's own size, so it is saved unscaled; the stream has already been
-            // read by the Bitmap above.
+            // Passes the image's own size, so it is saved unscaled; the stream, already read by
+            // the Bitmap above, is rewound for it.
+            stream.Position = 0;
             Resize(stream, fullPathDestiny, imageFormat, bt.Size.Width, bt.Size.Height);
+            bt.Dispose();
         }
 
         /// <summary>
@@ -34,15 +36,15 @@ namespace DynamicSite
             double reduci;
             if (pImgW == 0)
             {
-                // Integer division truncates the percentage: height 300 to 100 gives 33, so a 600
-                // wide image becomes 198 wide, not 200.
-                reduci = (pImgH * 100) / pBmpOrigem.Height;
+                // The percentage keeps its fraction: height 300 to 100 gives 33.33, so a 600 wide
+                // image becomes 200 wide.
+                reduci = (pImgH * 100.0) / pBmpOrigem.Height;
                 pImgW = Convert.ToInt32((((double)pBmpOrigem.Width) * reduci) / 100);
             }
 
             if (pImgH == 0)
             {
-                reduci = (pImgW * 100) / pBmpOrigem.Width;
+                reduci = (pImgW * 100.0) / pBmpOrigem.Width;
                 pImgH = Convert.ToInt32((((double)pBmpOrigem.Height) * reduci) / 100);
             }
 
@@ -76,6 +78,9 @@ namespace DynamicSite
             pBmpDestino.Save(ms, CodecInfo[1], myEncoderParameters);
 
             ret = ms.ToArray();
+            myBrush.Dispose();
+            g.Dispose();
+            pBmpDestino.Dispose();
 
             return ret;
 
@@ -124,6 +129,9 @@ namespace DynamicSite
             // The quality parameters built above are not passed to this Save. System.Drawing takes
             // '\\' literally where it is not the separator, so the path is given the system's own.
             pBmpDestino.Save(pImagemDestino.Replace('\\', Path.DirectorySeparatorChar), pImagemFormato);
+            myBrush.Dispose();
+            g.Dispose();
+            pBmpDestino.Dispose();
         }
 
         /// <summary>
@@ -228,6 +236,7 @@ namespace DynamicSite
             Color cordeFundo = (pImagemFormato == ImageFormat.Jpeg) ? Color.White : Color.Transparent;
 
             this.PrepareSize(bmOrigem, pImagemDestino, pImagemFormato, pLargura, pAltura, cordeFundo);
+            bmOrigem.Dispose();
         }
 
         public void Resize(string pImagemOrigem, string pImagemDestino, ImageFormat pImagemFormato,
@@ -235,6 +244,7 @@ namespace DynamicSite
         {
             Bitmap bmOrigem = new Bitmap(pImagemOrigem);
             this.PrepareSize(bmOrigem, pImagemDestino, pImagemFormato, pLargura, pAltura, pCordeFundo);
+            bmOrigem.Dispose();
         }
 
         public void Resize(Stream pImagemOrigem, string pImagemDestino, ImageFormat pImagemFormato,
@@ -245,6 +255,7 @@ namespace DynamicSite
             Color cordeFundo = (pImagemFormato == ImageFormat.Jpeg) ? Color.White : Color.Transparent;
 
             this.PrepareSize(bmOrigem, pImagemDestino, pImagemFormato, pLargura, pAltura, cordeFundo);
+            bmOrigem.Dispose();
         }
 
         public void Resize(Stream pImagemOrigem, string pImagemDestino, ImageFormat pImagemFormato,
@@ -252,6 +263,7 @@ namespace DynamicSite
         {
             Bitmap bmOrigem = new Bitmap(pImagemOrigem);
             this.PrepareSize(bmOrigem, pImagemDestino, pImagemFormato, pLargura, pAltura, pCordeFundo);
+            bmOrigem.Dispose();
         }
 
         #endregion

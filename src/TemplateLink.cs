@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
@@ -63,11 +64,11 @@ namespace DynamicSite
 
             foreach (string s in Field.LinkFields)
             {
-                data.Add(DataBinder.Eval(row.DataItem, s));
+                data.Add(HttpUtility.UrlEncode(Convert.ToString(DataBinder.Eval(row.DataItem, s))));
             }
 
-            // Field.Link is a format string whose placeholders take the LinkFields values in
-            // order. A '|' stands for '&'. For example, "page.aspx?id={0}|t={1}" with values 7 and
+            // Field.Link is a format string whose placeholders take the URL-encoded LinkFields
+            // values in order. A '|' stands for '&'. For example, "page.aspx?id={0}|t={1}" with values 7 and
             // "x" gives "page.aspx?id=7&t=x".
             link.NavigateUrl = string.Format((string)Field.Link.Replace("|", "&"), data.ToArray());
 

@@ -32,6 +32,15 @@ namespace DynamicSite.Tests
 
             command.Delete(category, next[0]);
             Assert.Null(command.SelectById("Category", "CategoryId", next[0]));
+
+            // An empty table's first id is 1.
+            command.ExecuteQuery("CREATE TABLE EmptyTable (Id integer)");
+            try
+            {
+                new Command().GetMaxId("EmptyTable", "Id", typeof(int), next);
+                Assert.Equal(1, next[0]);
+            }
+            finally { command.ExecuteQuery("DROP TABLE EmptyTable"); }
         }
     }
 }

@@ -109,6 +109,10 @@ namespace DynamicSite.Tests
             using (Bitmap bitmap = new Bitmap(400, 300))
             using (Bitmap small = new Bitmap(new MemoryStream(ResizeImage.BitmapResize(bitmap, 100, 0))))
                 Assert.Equal(new Size(100, 75), small.Size);
+            // A third keeps its fraction: 300 to 100 high makes 400 wide 133, not 132.
+            using (Bitmap bitmap = new Bitmap(400, 300))
+            using (Bitmap small = new Bitmap(new MemoryStream(ResizeImage.BitmapResize(bitmap, 0, 100))))
+                Assert.Equal(new Size(133, 100), small.Size);
         }
 
         static char Plain(char letter)

@@ -91,6 +91,16 @@ namespace DynamicSite.Tests
             Assert.Equal("CategoryId,Name,Position,", lines[0]);
             Assert.Contains("2,Discos,", site.Html);
             Assert.Equal(4, lines.Length);
+
+            // Text comes out decoded, a value with a comma is quoted and an empty one gives "0 ".
+            site.Get("?page=Product");
+            site.Click("btnExcelExport");
+            Assert.Contains("\r\n3,2,Tropicália,0 ,Novo,True,\"80,00\",0 ,", site.Html);
+            // A filter that leaves no rows gives an empty file.
+            site.Get("?page=Product");
+            site.Filter("Name", "=", "Nenhum");
+            site.Click("btnExcelExport");
+            Assert.Equal("\r\n", site.Html);
         }
 
         [Fact]

@@ -142,6 +142,14 @@ namespace DynamicSite.Tests
             admin.Login("AdminUser");
             admin.Get("?page=AdminPermission&UserId=1&name=Administrador", admin.Address);
             Assert.Contains("Permitir Todas Todas", admin.Text);
+            // A permission for a page no longer in the list shows the page as it was stored.
+            Database().Insert("AdminPermission", "PermissionId", new Dictionary<string, object> { { "UserId", 1 }, { "PermissionTypeId", 2 }, { "Page", "Removida" }, { "ActionId", 5 } });
+            try
+            {
+                admin.Get("?page=AdminPermission&UserId=1&name=Administrador", admin.Address);
+                Assert.Contains("Proibir Removida Excluir", admin.Text);
+            }
+            finally { Database().ExecuteQuery("DELETE FROM AdminPermission WHERE Page = :Page", Database().dynamicDB.GetParameter("Page", "Removida")); }
 
             Site site = new Site();
             site.Login("Product", login, "senha");

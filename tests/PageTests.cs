@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace DynamicSite.Tests
@@ -47,7 +48,7 @@ namespace DynamicSite.Tests
         /// <summary>
         /// A changed Web.config restarts the site, which ends every session: waits for that.
         /// </summary>
-        static void WaitForRestart(Site probe)
+        internal static void WaitForRestart(Site probe)
         {
             for (int i = 0; i < 120 && !probe.Get("?page=Category").Contains("btnLogin"); i++)
                 System.Threading.Thread.Sleep(500);
@@ -214,6 +215,27 @@ namespace DynamicSite.Tests
             site.Click("btnCadastrar", Site.Values("Name", "Central do Brasil"));
             Assert.Contains("success: Inserido com sucesso!", site.Messages);
             Assert.Contains("Nº Registros: 1", site.Text);
+
+            // Opened with no referrer, the child page still posts back and links to its urlReffer.
+            Site direct = new Site();
+            direct.Login("Category");
+            direct.Get("?page=ProductByCategory&categoryId=3&name=Filmes&parent=1");
+            direct.Post();
+            Assert.Contains("?page=Category\">Filmes</a>", direct.Html);
+
+            // A linked value with an ampersand reaches the child page whole.
+            CommandText database = new CommandText(DatabaseName.Oracle, DataTests.ConnectionString);
+            database.Insert("Category", "CategoryId", new Dictionary<string, object> { { "Name", "Arte & Design" }, { "Position", 4 } });
+            try
+            {
+                site.Get("?page=Category");
+                site.Post(null, "gdvList", "Page$2");
+                Assert.Contains("name=Arte+%26+Design&amp;parent=1\">", site.Html);
+                string link = WebUtility.HtmlDecode(Regex.Match(site.Html, "href=\"(\\?page=ProductByCategory[^\"]*name=Arte[^\"]*)\">Produtos<").Groups[1].Value);
+                site.Get(link, site.Address);
+                Assert.Contains("\">Arte & Design</a>", site.Html);
+            }
+            finally { database.ExecuteQuery("DELETE FROM Category WHERE Name = :Name", database.dynamicDB.GetParameter("Name", "Arte & Design")); }
         }
     }
 }

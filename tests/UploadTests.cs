@@ -85,6 +85,8 @@ namespace DynamicSite.Tests
             {
                 Site site = new Site();
                 site.Login("RequiredPhoto");
+                // With no mini size the image is looked for in its own folder.
+                Assert.Contains("Path=\"files/images\"", site.Html);
                 site.Click("btnCadastrar", Values("Sem foto"));
                 Assert.Contains("error: Foto: campo requerido", site.Messages);
             }
@@ -114,21 +116,31 @@ namespace DynamicSite.Tests
         [Fact]
         public void FileTableKeepsTheUploadAndTheRecordItsId()
         {
-            Site.WithFile("Setup.xml", s => s.Replace("<fileUpload ", "<fileUpload tableName=\"UploadFile\" "), () =>
+            Site probe = new Site();
+            probe.Login();
+            // Without SavedFile.Display the file's link shows its name.
+            try
             {
-                Site site = new Site();
-                site.Login("Product");
-                site.Click("btnCadastrar", Values("Na tabela"), ("Photo", "foto tabela.png", Picture(ImageFormat.Png)));
-                Assert.Equal(new[] { "success: Inserido com sucesso!" }, site.Messages);
-                site.Select("Na tabela");
-                string hash = Regex.Match(site.Html, "src=\"files/images/mini/([0-9a-f]{32}\\.png)\"").Groups[1].Value;
-                Assert.True(File.Exists(Path.Combine(Site.SitePath, "files", "images", "mini", hash)));
-                CommandText command = new CommandText(DatabaseName.Oracle, DataTests.ConnectionString);
-                DataRow file = command.SelectById("UploadFile", "Hash", hash);
-                Assert.Equal("foto tabela.png", file["Name"]);
-                Assert.Equal("image/png", file["Format"]);
-                Assert.Equal(file["Id"].ToString(), command.SelectById("Product", "Name", "Na tabela")["Photo"]);
-            });
+                Site.WithFile("Web.config", c => c.Replace("<add key=\"SavedFile.Display\" value=\"Baixar arquivo\" />", ""), () =>
+                Site.WithFile("Setup.xml", s => s.Replace("<fileUpload ", "<fileUpload tableName=\"UploadFile\" "), () =>
+                {
+                    PageTests.WaitForRestart(probe);
+                    Site site = new Site();
+                    site.Login("Product");
+                    site.Click("btnCadastrar", Values("Na tabela"), ("Photo", "foto tabela.png", Picture(ImageFormat.Png)), ("Document", "Contas & notas.txt", Document));
+                    Assert.Equal(new[] { "success: Inserido com sucesso!" }, site.Messages);
+                    site.Select("Na tabela");
+                    Assert.Contains(">Contas &amp; notas.txt<BR></a>", site.Html);
+                    string hash = Regex.Match(site.Html, "src=\"files/images/mini/([0-9a-f]{32}\\.png)\"").Groups[1].Value;
+                    Assert.True(File.Exists(Path.Combine(Site.SitePath, "files", "images", "mini", hash)));
+                    CommandText command = new CommandText(DatabaseName.Oracle, DataTests.ConnectionString);
+                    DataRow file = command.SelectById("UploadFile", "Hash", hash);
+                    Assert.Equal("foto tabela.png", file["Name"]);
+                    Assert.Equal("image/png", file["Format"]);
+                    Assert.Equal(file["Id"].ToString(), command.SelectById("Product", "Name", "Na tabela")["Photo"]);
+                }));
+            }
+            finally { PageTests.WaitForRestart(probe); }
         }
 
         [Fact]

@@ -15,7 +15,7 @@ namespace DynamicSite.Address
         public string[] GetAll()
         {
 
-            return new string[] {"A","B","C","D","E","F","G","H","I","J","K","L","M","N","O","P","Q","R","S","T","U","V","X","W","Y","Z" };
+            return new string[] {"A","B","C","D","E","F","G","H","I","J","K","L","M","N","O","P","Q","R","S","T","U","V","W","X","Y","Z" };
 
         }
     }

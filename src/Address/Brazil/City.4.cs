@@ -218,7 +218,7 @@ namespace DynamicSite.Address.Brazil
 
     public List < City > MT_B ( )
     {
-      return new List < City > ( ) { new City("Barão de Melgaço"), new City("Barra do Bugres"), new City("Barra do Garças"), new City("Betim"), new City("Bom Jesus do Araguaia"), new City("Brasnorte")};
+      return new List < City > ( ) { new City("Barão de Melgaço"), new City("Barra do Bugres"), new City("Barra do Garças"), new City("Bom Jesus do Araguaia"), new City("Brasnorte")};
     }
 
     public List < City > MT_C ( )
