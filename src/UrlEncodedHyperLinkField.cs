@@ -10,11 +10,6 @@ namespace DynamicSite
     /// </summary>
     public class UrlEncodedHyperLinkField : HyperLinkField
     {
-        protected override DataControlField CreateField()
-        {
-            return new UrlEncodedHyperLinkField();
-        }
-
         protected override string FormatDataNavigateUrlValue(object[] dataUrlValues)
         {
             if (dataUrlValues != null)
