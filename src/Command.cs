@@ -72,7 +72,6 @@ namespace DynamicSite
             Control ctrl;
             System.Web.UI.WebControls.Image image;
             FileUpload fileUp;
-            string fileName;
             HyperLink linkFile;
             string savedFileName;
             string miniImage;
@@ -182,7 +181,6 @@ namespace DynamicSite
         {
             string name;
             Control ctrl;
-            string columnName;
             object value;
             TextBox txt;
             FreeTextBoxControls.FreeTextBox ftb;
@@ -195,20 +193,14 @@ namespace DynamicSite
             string wSide;
             string hSide;
             ResizeImage rs;
-            Exception ex;
             byte[] bytes;
-            HttpPostedFile myFileE;
 
             int width, height;
             string[] sizeVal;
             MemoryStream myStream;
             Bitmap bmp;
-            byte[] myArray;
-
-            HttpPostedFile myFile;
 
             HyperLink linkFile;
-            string hash;
 
             foreach (Field field in pageNode.FieldList)
             {
@@ -217,8 +209,6 @@ namespace DynamicSite
                 ctrl = form.FindControl(name);
                 if (ctrl != null)
                 {
-                    columnName = name;
-
                     value = new object();
 
                     if (ctrl is TextBox)
@@ -260,7 +250,6 @@ namespace DynamicSite
                                 }
                                 else
                                 {
-                                    savedFile = fileUp.FileName;
                                     savedFile = Common.FormataNomeArquivo(fileUp.FileName, pageNode.FileUploadNode.Rename);
                                     value = savedFile;
                                 }
@@ -333,9 +322,8 @@ namespace DynamicSite
                                     }
                                 }
                             }
-                            catch (Exception exp)
+                            catch (Exception ex)
                             {
-                                ex = exp;
                                 errorSaveImage = " Erro ao gravar a imagem: " + ex.Message;
                             }
                         }
@@ -371,8 +359,7 @@ namespace DynamicSite
                             try
                             {
                                 bytes = new byte[fileUp.PostedFile.ContentLength];
-                                myFileE = fileUp.PostedFile;
-                                myFileE.InputStream.Read(bytes, 0, fileUp.PostedFile.ContentLength);
+                                fileUp.PostedFile.InputStream.Read(bytes, 0, fileUp.PostedFile.ContentLength);
 
                                 if (!string.IsNullOrEmpty(field.ImageMiniSize) && field.ImageMiniSize != "0|0")
                                 {
@@ -389,9 +376,8 @@ namespace DynamicSite
 
                                 value = bytes;
                             }
-                            catch (Exception exp)
+                            catch (Exception ex)
                             {
-                                ex = exp;
                                 errorSaveImage = " Erro ao gravar a imagem: " + ex.Message;
                             }
                         }
@@ -406,13 +392,11 @@ namespace DynamicSite
                             try
                             {
                                 bytes = new byte[fileUp.PostedFile.ContentLength];
-                                myFileE = fileUp.PostedFile;
-                                myFileE.InputStream.Read(bytes, 0, fileUp.PostedFile.ContentLength);
+                                fileUp.PostedFile.InputStream.Read(bytes, 0, fileUp.PostedFile.ContentLength);
                                 value = bytes;
                             }
-                            catch (Exception exp)
+                            catch (Exception ex)
                             {
-                                ex = exp;
                                 errorSaveImage = " Erro ao gravar a Arquivo: " + ex.Message;
                             }
                         }
@@ -428,26 +412,24 @@ namespace DynamicSite
                             {
                                 path = field.FilePath.Replace("/", "\\").Replace("~", "");
 
-                                hash = string.Empty;
+                                savedFile = string.Empty;
                                 if (!string.IsNullOrEmpty(pageNode.FileUploadNode.TableName))
                                 {
-                                    value = SetFileName(pageNode, fileUp, ref hash);
+                                    value = SetFileName(pageNode, fileUp, ref savedFile);
                                 }
                                 else
                                 {
-                                    hash = fileUp.FileName;
-                                    hash = Common.FormataNomeArquivo(fileUp.FileName, pageNode.FileUploadNode.Rename);
-                                    value = hash;
+                                    savedFile = Common.FormataNomeArquivo(fileUp.FileName, pageNode.FileUploadNode.Rename);
+                                    value = savedFile;
                                 }
 
                                 if (pageNode.FileUploadNode.Save)
                                 {
-                                    fileUp.SaveAs(GetFilePathPhisical(pageNode.FileUploadNode.UseRelativePath) + path + "\\" + hash);
+                                    fileUp.SaveAs(GetFilePathPhisical(pageNode.FileUploadNode.UseRelativePath) + path + "\\" + savedFile);
                                 }
                             }
-                            catch (Exception exp)
+                            catch (Exception ex)
                             {
-                                ex = exp;
                                 errorSaveImage = " Erro ao gravar o arquivo: " + ex.Message;
                             }
                         }
@@ -473,7 +455,7 @@ namespace DynamicSite
 
                     // A SaveOnDatabase upload left empty sets no value: its column keeps what it holds.
                     if (value.GetType() == typeof(object)) continue;
-                    fieldValueList.Add(columnName, value);
+                    fieldValueList.Add(name, value);
                 }
             }
         }
@@ -521,7 +503,6 @@ namespace DynamicSite
         {
             try
             {
-                object[] valRel = new object[] { id };
                 new CommandText(page.pageNode.Database, page.pageNode.CSName).Delete(page.pageNode, id);
             }
             catch
@@ -595,7 +576,6 @@ namespace DynamicSite
         public void GetMaxId(string table, string field, Type type, List<object> values)
         {
             Oracle.DataAccess.Client.OracleConnection oracleConnection = new Oracle.DataAccess.Client.OracleConnection(ConfigurationManager.ConnectionStrings[ConfigurationManager.AppSettings["CSName"]].ConnectionString);
-            object id = 0;
             Oracle.DataAccess.Client.OracleCommand oracleCommand = new Oracle.DataAccess.Client.OracleCommand(string.Format("select max ({0}) from {1}", field, table), oracleConnection);
             try
             {
@@ -647,9 +627,9 @@ namespace DynamicSite
             ct.Insert(pageNode.FileUploadNode.TableName, pageNode.FileUploadNode.Id, dict);
 
             // The new row is found by its hash, which no other upload has.
-            int maxId = Convert.ToInt32(ct.SelectById(pageNode.FileUploadNode.TableName, pageNode.FileUploadNode.Hash, hash)[pageNode.FileUploadNode.Id]);
-            fileUpLoad.Attributes["arquivoId"] = maxId.ToString();
-            return maxId;
+            int fileId = Convert.ToInt32(ct.SelectById(pageNode.FileUploadNode.TableName, pageNode.FileUploadNode.Hash, hash)[pageNode.FileUploadNode.Id]);
+            fileUpLoad.Attributes["arquivoId"] = fileId.ToString();
+            return fileId;
         }
 
         private ImageFormat GetFormat(FileUpload fileUpload)
