@@ -75,9 +75,8 @@ namespace DynamicSite
                 // memory. It must be read and then released with FreeCoTaskMem, never with another
                 // allocator.
                 FindMimeFromData(IntPtr.Zero, null, data, (uint)Math.Min(data.Length, MimeSampleSize), null, 0, out mimeType, 0);
-                System.IntPtr mimeTypePtr = mimeType;
-                string mime = Marshal.PtrToStringUni(mimeTypePtr);
-                Marshal.FreeCoTaskMem(mimeTypePtr);
+                string mime = Marshal.PtrToStringUni(mimeType);
+                Marshal.FreeCoTaskMem(mimeType);
 
                 // A zero pointer reads back as null, so an undetected type falls back to
                 // DefaultMimeType. Any exception, including a null data array, also yields the
@@ -287,8 +286,7 @@ namespace DynamicSite
             }
 
             // The list is sorted by display name, not by file path.
-            List<LoginSystem.SitePage> pagesSort = pages.OrderBy(p => p.Name).ToList();
-            return pagesSort;
+            return pages.OrderBy(p => p.Name).ToList();
         }
 
         public static void AddPagesLink(Label lblPages, string path)
@@ -324,11 +322,10 @@ namespace DynamicSite
         /// With isFilter the ID gets the prefix "ddl", so the same field yields different IDs for
         /// filter and edit forms.
         /// </summary>
-        public static void AddListControl(Control div, ListControl newListControl, Field field, bool isFilter, bool isPostBack)
+        public static void AddListControl(Control div, ListControl listControl, Field field, bool isFilter, bool isPostBack)
         {
             string prefix = isFilter ? "ddl" : "";
 
-            ListControl listControl = (ListControl)newListControl;
             listControl.ID = prefix + field.Name;
             listControl.DataTextField = field.dataSource.DataTextField;
             listControl.DataValueField = field.dataSource.DataValueField;
@@ -381,12 +378,9 @@ namespace DynamicSite
 
         }
 
-        public static void AddListFileControl(Control div, ListControl newListControl, Field field)
+        public static void AddListFileControl(Control div, ListControl listControl, Field field)
         {
-            string prefix = "";
-
-            ListControl listControl = (ListControl)newListControl;
-            listControl.ID = prefix + field.Name;
+            listControl.ID = field.Name;
             div.Controls.Add(listControl);
 
             string path = "~/" + field.FilePath;
@@ -412,12 +406,9 @@ namespace DynamicSite
             listControl.Items[0].Selected = true;
         }
 
-        public static void AddListFolderControl(Control div, ListControl newListControl, Field field)
+        public static void AddListFolderControl(Control div, ListControl listControl, Field field)
         {
-            string prefix = "";
-
-            ListControl listControl = (ListControl)newListControl;
-            listControl.ID = prefix + field.Name;
+            listControl.ID = field.Name;
             div.Controls.Add(listControl);
 
             string path = "~/" + field.FilePath;
@@ -503,7 +494,7 @@ namespace DynamicSite
         {
             try
             {
-                return Enum.Parse(enumType, value.ToString(), true);
+                return Enum.Parse(enumType, value, true);
             }
             catch
             {
@@ -518,11 +509,11 @@ namespace DynamicSite
         {
             try
             {
-                string namespaceName = data.GetType().FullName;
+                string typeName = data.GetType().FullName;
                 // Expects the type of a nested class, such as a typed row "Ns.MyDataSet+MyRow".
                 // The part before "+" is taken as the DataSet class and qualified with the same
                 // assembly. A type without "+" throws, and null is returned.
-                string dataSetClassName = namespaceName.Remove(namespaceName.IndexOf("+")) + ", " + data.GetType().Assembly.FullName;
+                string dataSetClassName = typeName.Remove(typeName.IndexOf("+")) + ", " + data.GetType().Assembly.FullName;
 
                 // A fresh, empty DataSet is created, so the returned table has schema only and no
                 // rows.
@@ -600,16 +591,13 @@ namespace DynamicSite
                 pStrValue = pStrValue.Replace("[", "[[]");
                 pStrValue = pStrValue.Replace("%", "[%]");
 
-                Array a = null;
                 // Each keyword includes its trailing space, and matching ignores case.
-                String b = "xp_ ;update ;insert ;select ;drop ;alter ;create ;rename ;delete ;replace ";
-                a = b.Split(';');
-                int s = 0;
+                string[] keywords = "xp_ ;update ;insert ;select ;drop ;alter ;create ;rename ;delete ;replace ".Split(';');
                 int gap = 0;
                 int start = 0;
-                for (s = 0; s < a.Length; s++)
+                for (int s = 0; s < keywords.Length; s++)
                 {
-                    Regex r = new Regex(a.GetValue(s).ToString(), RegexOptions.IgnoreCase | RegexOptions.Compiled);
+                    Regex r = new Regex(keywords[s], RegexOptions.IgnoreCase | RegexOptions.Compiled);
                     MatchCollection m = r.Matches(pStrValue);
                     gap = 0;
                     foreach (Match match in m)
@@ -618,7 +606,7 @@ namespace DynamicSite
                         // start points one past the keyword's trailing space in the string as
                         // already modified. Each earlier replacement in this pass grew the string
                         // by 5, which gap adds back.
-                        start = groups[0].Index + a.GetValue(s).ToString().Length + gap;
+                        start = groups[0].Index + keywords[s].Length + gap;
                         // Replaces that trailing space with "&nbsp;", 6 characters for 1, hence
                         // gap += 5. For example, "select a" becomes "select&nbsp;a".
                         pStrValue = Left(pStrValue, start - 1) + "&nbsp;" + Right(pStrValue, pStrValue.Length - start);
@@ -635,38 +623,22 @@ namespace DynamicSite
 
         public static string Left(string param, int length)
         {
-            //we start at 0 since we want to get the characters starting from the
-            //left and with the specified lenght and assign it to a variable
-            string result = param.Substring(0, length);
-            //return the result of the operation
-            return result;
+            return param.Substring(0, length);
         }
 
         public static string Right(string param, int length)
         {
-            //start at the index based on the lenght of the sting minus
-            //the specified lenght and assign it a variable
-            string result = param.Substring(param.Length - length, length);
-            //return the result of the operation
-            return result;
+            return param.Substring(param.Length - length, length);
         }
 
         public static string Mid(string param, int startIndex, int length)
         {
-            //start at the specified index in the string ang get N number of
-            //characters depending on the lenght and assign it to a variable
-            string result = param.Substring(startIndex, length);
-            //return the result of the operation
-            return result;
+            return param.Substring(startIndex, length);
         }
 
         public static string Mid(string param, int startIndex)
         {
-            //start at the specified index and return all characters after it
-            //and assign it to a variable
-            string result = param.Substring(startIndex);
-            //return the result of the operation
-            return result;
+            return param.Substring(startIndex);
         }
 
         public static string FormataNomeArquivo(string pNomeOriginal, bool InserirHash)
