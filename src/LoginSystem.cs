@@ -20,10 +20,10 @@ namespace DynamicSite
             get
             {
                 string tablePrefix = ConfigurationManager.AppSettings["tablePrefix"];
-                if (tablePrefix == null || tablePrefix == "" || tablePrefix == String.Empty)
+                if (string.IsNullOrEmpty(tablePrefix))
                 {
                     tablePrefix = ConfigurationManager.AppSettings["tableSuffix"];
-                    if (tablePrefix == null || tablePrefix == "" || tablePrefix == String.Empty)
+                    if (string.IsNullOrEmpty(tablePrefix))
                         return ""; 
                     return tablePrefix;
                 }
@@ -83,7 +83,7 @@ namespace DynamicSite
         {
             get
             {
-                return HttpContext.Current.Items["AdminUserActive"] != null && (bool)HttpContext.Current.Items["AdminUserActive"] ? true : false;
+                return HttpContext.Current.Items["AdminUserActive"] != null && (bool)HttpContext.Current.Items["AdminUserActive"];
             }
             set
             {
@@ -270,11 +270,11 @@ namespace DynamicSite
         {
             return new List<Action>()
                 {
-                    new DynamicSite.LoginSystem.Action(1, "Todas"),
-                    new DynamicSite.LoginSystem.Action(2, "Visualizar"),
-                    new DynamicSite.LoginSystem.Action(3, "Inserir"),
-                    new DynamicSite.LoginSystem.Action(4, "Atualizar"),
-                    new DynamicSite.LoginSystem.Action(5, "Excluir")
+                    new Action((int)eAction.Todas, "Todas"),
+                    new Action((int)eAction.Visualizar, "Visualizar"),
+                    new Action((int)eAction.Inserir, "Inserir"),
+                    new Action((int)eAction.Atualizar, "Atualizar"),
+                    new Action((int)eAction.Excluir, "Excluir")
                 };
         }
 
@@ -314,25 +314,25 @@ namespace DynamicSite
 
             string page = HttpContext.Current.Request["page"];
             List<Permission> pl = GetUserPermissionList(pageNode, "SELECT * FROM " + tablePrefix + "ADMINPERMISSION WHERE USERID = " + this.AdminUserSession.UserId);
-            if (pl.Where(a => a.PermissionType == 2 && a.Page == "1" && (a.Action == 1 || a.Action == 2)).Count() > 0) return false;
-            if (pl.Where(a => a.PermissionType == 2 && a.Page == page && (a.Action == 1 || a.Action == 2)).Count() > 0) return false;
+            if (pl.Where(a => a.PermissionType == 2 && a.Page == "1" && (a.Action == (int)eAction.Todas || a.Action == (int)eAction.Visualizar)).Count() > 0) return false;
+            if (pl.Where(a => a.PermissionType == 2 && a.Page == page && (a.Action == (int)eAction.Todas || a.Action == (int)eAction.Visualizar)).Count() > 0) return false;
             if (pl.Where(a => a.PermissionType == 1 && (a.Page == "1" || a.Page == page)).Count() == 0) return false;
             switch (action)
             {
                 case eAction.Inserir:
-                    if (pl.Where(a => a.PermissionType == 2 && a.Page == "1" && a.Action == 3).Count() > 0) return false;
-                    if (pl.Where(a => a.PermissionType == 2 && a.Page == page && a.Action == 3).Count() > 0) return false;
-                    if (pl.Where(a => a.PermissionType == 1 && (a.Page == "1" || a.Page == page) && (a.Action == 3 || a.Action == 1)).Count() == 0) return false;
+                    if (pl.Where(a => a.PermissionType == 2 && a.Page == "1" && a.Action == (int)eAction.Inserir).Count() > 0) return false;
+                    if (pl.Where(a => a.PermissionType == 2 && a.Page == page && a.Action == (int)eAction.Inserir).Count() > 0) return false;
+                    if (pl.Where(a => a.PermissionType == 1 && (a.Page == "1" || a.Page == page) && (a.Action == (int)eAction.Inserir || a.Action == (int)eAction.Todas)).Count() == 0) return false;
                     break;
                 case eAction.Atualizar:
-                    if (pl.Where(a => a.PermissionType == 2 && a.Page == "1" && a.Action == 4).Count() > 0) return false;
-                    if (pl.Where(a => a.PermissionType == 2 && a.Page == page && a.Action == 4).Count() > 0) return false;
-                    if (pl.Where(a => a.PermissionType == 1 && (a.Page == "1" || a.Page == page) && (a.Action == 4 || a.Action == 1)).Count() == 0) return false;
+                    if (pl.Where(a => a.PermissionType == 2 && a.Page == "1" && a.Action == (int)eAction.Atualizar).Count() > 0) return false;
+                    if (pl.Where(a => a.PermissionType == 2 && a.Page == page && a.Action == (int)eAction.Atualizar).Count() > 0) return false;
+                    if (pl.Where(a => a.PermissionType == 1 && (a.Page == "1" || a.Page == page) && (a.Action == (int)eAction.Atualizar || a.Action == (int)eAction.Todas)).Count() == 0) return false;
                     break;
                 case eAction.Excluir:
-                    if (pl.Where(a => a.PermissionType == 2 && a.Page == "1" && a.Action == 5).Count() > 0) return false;
-                    if (pl.Where(a => a.PermissionType == 2 && a.Page == page && a.Action == 5).Count() > 0) return false;
-                    if (pl.Where(a => a.PermissionType == 1 && (a.Page == "1" || a.Page == page) && (a.Action == 5 || a.Action == 1)).Count() == 0) return false;
+                    if (pl.Where(a => a.PermissionType == 2 && a.Page == "1" && a.Action == (int)eAction.Excluir).Count() > 0) return false;
+                    if (pl.Where(a => a.PermissionType == 2 && a.Page == page && a.Action == (int)eAction.Excluir).Count() > 0) return false;
+                    if (pl.Where(a => a.PermissionType == 1 && (a.Page == "1" || a.Page == page) && (a.Action == (int)eAction.Excluir || a.Action == (int)eAction.Todas)).Count() == 0) return false;
                     break;                
             }
             return true;
@@ -395,7 +395,7 @@ namespace DynamicSite
             if (IsActive == false)
                 return true;
 
-            return this.AdminUserSession == null ? false : true;
+            return this.AdminUserSession != null;
         }
 
         //logout
