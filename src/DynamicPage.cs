@@ -179,7 +179,7 @@ namespace DynamicSite
             this.pageNode.ListPageSize = pageXml.Attributes["listPageSize"] == null ? this.layout.ListPageSize : int.Parse(pageXml.Attributes["listPageSize"].Value);
             this.pageNode.DisplayMode = (DisplayMode)Common.GetEnumValue(pageXml, "displayMode", typeof(DisplayMode));
             this.pageNode.FilterType = (FilterType)Common.GetEnumValue(pageXml, "filterType", typeof(FilterType));
-            //Remender DeleteCascade Page
+            // A page's deleteCascade overrides the one in Setup.
             if (pageXml.Attributes["deleteCascade"] != null)
                 this.pageNode.DeleteCascade = pageXml.Attributes["deleteCascade"].Value == "1";
 
@@ -258,7 +258,7 @@ namespace DynamicSite
                 }
 
                 if (fieldNode.Attributes["SaveOnDatabase"] != null)
-                    field.SaveOnDatabase = fieldNode.Attributes["SaveOnDatabase"].Value.Equals("1") ? true : false;
+                    field.SaveOnDatabase = fieldNode.Attributes["SaveOnDatabase"].Value.Equals("1");
                 else
                     field.SaveOnDatabase = false;
 
@@ -487,7 +487,7 @@ namespace DynamicSite
                 dataSource.DataTextField = dataSourceNode.Attributes["dataTextField"].Value;
                 dataSource.DataValueField = dataSourceNode.Attributes["dataValueField"].Value;
                 dataSource.Assembly = dataSourceNode.Attributes["assembly"] == null ? pageNode.Assembly : dataSourceNode.Attributes["assembly"].Value;
-                pageNode.CSName = dataSourceNode.Attributes["csName"] == null ? ConfigurationManager.ConnectionStrings[ConfigurationManager.AppSettings["CSName"]].ConnectionString : ConfigurationManager.ConnectionStrings[dataSourceNode.Attributes["csName"].Value.ToString()].ConnectionString;
+                pageNode.CSName = dataSourceNode.Attributes["csName"] == null ? ConfigurationManager.ConnectionStrings[ConfigurationManager.AppSettings["CSName"]].ConnectionString : ConfigurationManager.ConnectionStrings[dataSourceNode.Attributes["csName"].Value].ConnectionString;
 
                 if (dataSourceNode.Attributes["RelationTable"] != null)
                     dataSource.RelationTable = dataSourceNode.Attributes["RelationTable"].Value;
@@ -579,7 +579,7 @@ namespace DynamicSite
             {
                 if (requestType == "Ordination")
                 {
-                    Ordination ordination = new Ordination(this);
+                    new Ordination(this);
                     abortExecution = true;
                     return;
                 }
@@ -645,7 +645,7 @@ namespace DynamicSite
                 HyperLink linkParameter = new HyperLink();
                 linkParameter.ID = "linkParameter";
                 linkParameter.CssClass = "linkParameter";
-                linkParameter.Text = Common.SafeSqlInjection(Request["" + fieldRequest.RequestFields[1]]); ;
+                linkParameter.Text = Common.SafeSqlInjection(Request[fieldRequest.RequestFields[1]]);
 
                 if (IsPostBack)
                     linkParameter.NavigateUrl = Convert.ToString(Session[pageNode.TableName + "UrlReffer"] ?? fieldRequest.UrlReffer);
@@ -933,7 +933,7 @@ namespace DynamicSite
                         }
                         if (field.RequestFields != null)
                         {
-                            textBox.Text = Common.SafeSqlInjection(Request["" + field.RequestFields[0]]);
+                            textBox.Text = Common.SafeSqlInjection(Request[field.RequestFields[0]]);
                             divFieldHeader.Visible = textBox.Visible = false;
                         }
                         else if (!String.IsNullOrEmpty(field.DefaultValue))
@@ -1095,7 +1095,7 @@ namespace DynamicSite
                         textBox.CssClass = field.CssClass;
                         if (field.RequestFields != null)
                         {
-                            textBox.Text = Common.SafeSqlInjection(Request["" + field.RequestFields[0]]);
+                            textBox.Text = Common.SafeSqlInjection(Request[field.RequestFields[0]]);
                             textBox.Visible = false;
                         }
                         else if (!String.IsNullOrEmpty(field.DefaultValue))
@@ -1130,11 +1130,11 @@ namespace DynamicSite
 
         private void AddUpdateProgress(HtmlContainerControl div)
         {
-            UpdateProgress updateProgress1 = new UpdateProgress();
-            updateProgress1.ID = "loader" + div.ID;
-            updateProgress1.DisplayAfter = 500;
-            updateProgress1.ProgressTemplate = new TemplateProgress();
-            div.Controls.Add(updateProgress1);
+            UpdateProgress updateProgress = new UpdateProgress();
+            updateProgress.ID = "loader" + div.ID;
+            updateProgress.DisplayAfter = 500;
+            updateProgress.ProgressTemplate = new TemplateProgress();
+            div.Controls.Add(updateProgress);
         }
         #endregion
 
@@ -1326,7 +1326,7 @@ namespace DynamicSite
         {
             try
             {
-                lblAffectedRows.Text = string.Format("Nº Registros: <b>{0}</b>", ((System.Data.DataTable)e.ReturnValue).Select(Session["filter"].ToString()).Count().ToString());
+                lblAffectedRows.Text = string.Format("Nº Registros: <b>{0}</b>", ((DataTable)e.ReturnValue).Select(Session["filter"].ToString()).Count());
             }
             catch
             {
@@ -1367,10 +1367,7 @@ namespace DynamicSite
 
         public void Insert()
         {
-
-            int id = command.SaveExecute(pageNode, fieldValueList, null, ref errorSaveImage);
-
-            idObject = id;
+            idObject = command.SaveExecute(pageNode, fieldValueList, null, ref errorSaveImage);
         }
         public void Update()
         {

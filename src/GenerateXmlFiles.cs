@@ -77,7 +77,7 @@ namespace DynamicSite
             //--------------- Criar arquivo de setup
             strXmlPage = new StringBuilder();
 
-            strXmlPage.Append(string.Format("<setup>"));
+            strXmlPage.Append("<setup>");
             strXmlPage.Append(string.Format("<dataSources dataBase=\"{0}\" typeNameFormatString=\"{3}.{1}TableAdapters.{2}TableAdapter\" dataTableFormatString=\"{3}.{1}+{2}DataTable\" assembly=\"{3}\"  selectAll=\"GetData\" selectById=\"GetDataById\" >",
                     dataBaseName,
                     dataSet.DataSetName,
@@ -109,10 +109,10 @@ namespace DynamicSite
                 strXmlPage.Append("<dataSource id=\"adminPage\" typeName=\"Admin\" selectAll=\"GetPageList\"  dataValueField=\"id\" dataTextField=\"Name\"  typeNameFormatString=\"DynamicSite.{0}\" assembly=\"DynamicSite\" />");
             }
 
-            strXmlPage.Append(string.Format("</dataSources>"));
-            strXmlPage.Append(string.Format("<layout />"));
+            strXmlPage.Append("</dataSources>");
+            strXmlPage.Append("<layout />");
             strXmlPage.Append(string.Format("<loginSystem captcha=\"0\" active=\"{0}\" />",addLoginSystem?1:0));
-            strXmlPage.Append(string.Format("</setup>"));
+            strXmlPage.Append("</setup>");
 
             xmlPage = new XmlDocument();
             xmlPage.LoadXml(strXmlPage.ToString());

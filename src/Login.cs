@@ -71,7 +71,7 @@ public class Login
             // Five characters in a 200x60 image with no noise. The minimum and maximum timeouts
             // are 5 and 240.
             captcha = new CaptchaControl();
-            captcha.CaptchaBackgroundNoise = MSCaptcha.CaptchaImage.BackgroundNoiseLevel.None; ;
+            captcha.CaptchaBackgroundNoise = MSCaptcha.CaptchaImage.BackgroundNoiseLevel.None;
             captcha.CaptchaLength = 5;
             captcha.CaptchaHeight = 60;
             captcha.CssClass = "cap";

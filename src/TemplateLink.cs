@@ -37,10 +37,10 @@ namespace DynamicSite
             if (IsHeader)
             {
 
-                Label l = new Label();
+                Label lblHeader = new Label();
                 
-                l.Text = Field.Header;
-                container.Controls.Add(l);
+                lblHeader.Text = Field.Header;
+                container.Controls.Add(lblHeader);
                 return;
             }
 
@@ -70,7 +70,7 @@ namespace DynamicSite
             // Field.Link is a format string whose placeholders take the URL-encoded LinkFields
             // values in order. A '|' stands for '&'. For example, "page.aspx?id={0}|t={1}" with values 7 and
             // "x" gives "page.aspx?id=7&t=x".
-            link.NavigateUrl = string.Format((string)Field.Link.Replace("|", "&"), data.ToArray());
+            link.NavigateUrl = string.Format(Field.Link.Replace("|", "&"), data.ToArray());
 
 
         }
