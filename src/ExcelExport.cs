@@ -39,7 +39,7 @@ namespace DynamicSite
             // drives every row below, and an empty list gives an empty file.
             int Colunas = _export.HeaderRow == null ? 0 : _export.HeaderRow.Cells.Count;
 
-            // Monta o cabeçalho do .cvs
+            // Monta o cabeçalho do .csv
             for (int j = 0; j < Colunas; j++)
             {
                 // Every header and cell is followed by a comma, so each line ends with a trailing

@@ -75,10 +75,10 @@ namespace DynamicSite
                 DataView dv = (DataView)ods.Select();
 
                 // Display fields are a comma list; when empty the data text field is used.
-                string[] ofd = page.pageNode.OrdinationFieldDisplay.Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
+                string[] displayFields = page.pageNode.OrdinationFieldDisplay.Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
 
-                if (ofd.Length == 0)
-                    ofd = new string[] { page.mainDataSource.DataTextField };
+                if (displayFields.Length == 0)
+                    displayFields = new string[] { page.mainDataSource.DataTextField };
 
                 dv.Sort = page.pageNode.OrdinationField;
 
@@ -86,11 +86,11 @@ namespace DynamicSite
                 {
                     string display = string.Empty;
 
-                    for (int i = 0; i < ofd.Length; i++)
+                    for (int i = 0; i < displayFields.Length; i++)
                     {
                         // A space goes between one field and the next.
                         if (i >= 1) display += " ";
-                        display += dr[ofd[i].Trim()].ToString();
+                        display += dr[displayFields[i].Trim()].ToString();
                     }
 
                     listBox.Items.Add(new ListItem(display, dr[page.mainDataSource.DataValueField].ToString()));

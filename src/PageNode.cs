@@ -42,7 +42,8 @@ namespace DynamicSite
         FilterType filterType;
         bool deleteCascade;
         /// <summary>
-        /// Settings shared by the page's fields, held apart from the per-field list.
+        /// Where the fields' types, lengths and nullability are read from: the typed DataSet or
+        /// the OLE DB schema of the table.
         /// </summary>
         FieldDefinition fieldDefinition;
         string excelUrl;

@@ -39,13 +39,13 @@ namespace DynamicSite
                 // The percentage keeps its fraction: height 300 to 100 gives 33.33, so a 600 wide
                 // image becomes 200 wide.
                 reduci = (pImgH * 100.0) / pBmpOrigem.Height;
-                pImgW = Convert.ToInt32((((double)pBmpOrigem.Width) * reduci) / 100);
+                pImgW = Convert.ToInt32((pBmpOrigem.Width * reduci) / 100);
             }
 
             if (pImgH == 0)
             {
                 reduci = (pImgW * 100.0) / pBmpOrigem.Width;
-                pImgH = Convert.ToInt32((((double)pBmpOrigem.Height) * reduci) / 100);
+                pImgH = Convert.ToInt32((pBmpOrigem.Height * reduci) / 100);
             }
 
             Bitmap pBmpDestino = new Bitmap(pImgW, pImgH);
@@ -160,8 +160,8 @@ namespace DynamicSite
                 {
 
                     // Target width divided by height, compared with the source ratio below.
-                    float ImgH = Convert.ToSingle(pLargura) / Convert.ToSingle(pAltura);
-                    float ImgOr = imgW / imgH;
+                    float targetRatio = Convert.ToSingle(pLargura) / Convert.ToSingle(pAltura);
+                    float sourceRatio = imgW / imgH;
                     pImagemDestinoLargura = Convert.ToSingle(pLargura);
                     reduci = (pImagemDestinoLargura * 100) / imgW;
                     pImagemDestinoAltura = (imgH * reduci) / 100;
@@ -169,15 +169,15 @@ namespace DynamicSite
                     if (pAltura > pImagemDestinoAltura)
                         pImagemDestinoAltura = pAltura;
 
-                    if (ImgOr > ImgH)
+                    if (sourceRatio > targetRatio)
                         pImagemDestinoLargura = (imgW * pImagemDestinoAltura) / imgH;
                     else
                         pImagemDestinoLargura = pLargura;
                 }
                 else
                 {
-                    float ImgH = Convert.ToSingle(pAltura) / Convert.ToSingle(pLargura);
-                    float ImgOr = imgH / imgW;
+                    float targetRatio = Convert.ToSingle(pAltura) / Convert.ToSingle(pLargura);
+                    float sourceRatio = imgH / imgW;
                     pImagemDestinoAltura = Convert.ToSingle(pAltura);
 
                     reduci = (pImagemDestinoAltura * 100) / imgH;
@@ -186,7 +186,7 @@ namespace DynamicSite
                     if (pLargura > pImagemDestinoLargura)
                         pImagemDestinoLargura = pLargura;
 
-                    if (ImgOr > ImgH)
+                    if (sourceRatio > targetRatio)
                         pImagemDestinoAltura = (imgH * pImagemDestinoLargura) / imgW;
                     else
                         pImagemDestinoAltura = pAltura;
