@@ -49,8 +49,8 @@ namespace DynamicSite
 
         /// <summary>
         /// Table and field names are concatenated into the SQL; only values go through parameters.
-        /// Returns the identity reported after the insert (0 on Oracle); an error is always rethrown,
-        /// a null-constraint one as a "Campo requerido" message.
+        /// Returns the identity reported after the insert (0 on Oracle); an error is always
+        /// rethrown, a null-constraint one as a "Campo requerido" message.
         /// </summary>
         public int Insert(PageNode pageNode, Dictionary<string, object> fieldValueList)
         {
