@@ -9,44 +9,28 @@ namespace DynamicSite
     {
         public static bool ConfirmText(Type dataType)
         {
-            if (dataType == typeof(string))
-                return true;
-            else
-                return false;
+            return dataType == typeof(string);
         }
 
         public static bool ConfirmInteger(Type dataType)
         {
-            // int and Int32 are the same type, so the second test never adds a case.
-            if (dataType == typeof(int) || dataType == typeof(Int32))
-                return true;
-            else
-                return false;
+            return dataType == typeof(int);
         }
 
         public static bool ConfirmDecimal(Type dataType)
         {
             // decimal, double and float all count as decimal fields.
-            if (dataType == typeof(decimal) || dataType == typeof(double) || dataType == typeof(float))
-                return true;
-            else
-                return false;
+            return dataType == typeof(decimal) || dataType == typeof(double) || dataType == typeof(float);
         }
 
         public static bool ConfirmBoolean(Type dataType)
         {
-            if (dataType == typeof(bool))
-                return true;
-            else
-                return false;
+            return dataType == typeof(bool);
         }
 
         public static bool ConfirmDate(Type dataType)
         {
-            if (dataType == typeof(DateTime))
-                return true;
-            else
-                return false;
+            return dataType == typeof(DateTime);
         }
     }
 }
